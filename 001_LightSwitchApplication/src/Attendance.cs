@@ -12,16 +12,16 @@ namespace LightSwitchApplication
     /// The main class for accessing shared code from the application.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
-    static class Application
+    partial class Application
     {
         /// <summary>
         /// Returns the current application.
         /// </summary>
-        public static IApplication<DataWorkspace> Current
+        public static Application Current
         {
             get
             {
-                return (IApplication<DataWorkspace>)Microsoft.LightSwitch.Framework.Base.ApplicationProvider.Current;
+                return (Application)Microsoft.LightSwitch.Framework.Base.ApplicationProvider.Current;
             }
         }
     }

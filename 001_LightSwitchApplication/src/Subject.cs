@@ -3,13 +3,8 @@ namespace LightSwitchApplication
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Resources;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Extensions;
 
     
     /// <summary>

@@ -25,11 +25,11 @@ namespace LightSwitchApplication
         
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         [System.Diagnostics.DebuggerNonUserCode]
-        private new global::LightSwitchApplication.ApplicationData.DataWorkspace DataWorkspace
+        private new global::LightSwitchApplication.DataWorkspace DataWorkspace
         {
             get
             {
-                return ((global::LightSwitchApplication.ApplicationData.DataWorkspace)(((global::Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<global::LightSwitchApplication.ApplicationData, global::LightSwitchApplication.ApplicationData.DetailsClass>)(this.Details)).DataWorkspace));
+                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<global::LightSwitchApplication.ApplicationData, global::LightSwitchApplication.ApplicationData.DetailsClass>)(this.Details)).DataWorkspace));
             }
         }
         

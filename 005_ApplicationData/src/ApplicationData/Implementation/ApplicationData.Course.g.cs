@@ -13,9 +13,6 @@ namespace ApplicationData.Implementation
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Security.Server;
-    using Microsoft.LightSwitch.Server;
-    using Microsoft.LightSwitch.Threading;
     
     [System.Diagnostics.DebuggerNonUserCode()]
     [Serializable()]

@@ -10,7 +10,6 @@ namespace LightSwitchApplication.Implementation
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Security.Server;
     
     /// <summary>
     /// Represents an Microsoft.LightSwitch.Framework.DomainService exposing view types for all read operations, along with default inserts, updates, and deletes if upserting on tables.

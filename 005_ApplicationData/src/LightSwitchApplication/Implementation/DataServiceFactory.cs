@@ -1,6 +1,5 @@
 using System;
 using Microsoft.LightSwitch;
-using Microsoft.LightSwitch.Security.Server;
 namespace LightSwitchApplication.Implementation
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -14,7 +13,7 @@ namespace LightSwitchApplication.Implementation
         /// <returns>The <see cref="Microsoft.LightSwitch.IDataService"/> for the specified type.</returns>
         protected override Microsoft.LightSwitch.IDataService CreateDataService(System.Type dataServiceType) {
             if (dataServiceType == typeof(LightSwitchApplication.ApplicationData)) {
-                return new LightSwitchApplication.Implementation.ApplicationDataService();
+                return new LightSwitchApplication.ApplicationDataService();
             }
             else {
                 return base.CreateDataService(dataServiceType);

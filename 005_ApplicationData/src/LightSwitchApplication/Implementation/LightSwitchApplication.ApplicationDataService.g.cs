@@ -5,9 +5,6 @@ namespace LightSwitchApplication.Implementation
     using System.Security.Principal;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Model;
-    using Microsoft.LightSwitch.Security.Server;
-    using Microsoft.LightSwitch.Server;
-    using Microsoft.LightSwitch.Threading;
 
     [System.Diagnostics.DebuggerNonUserCode()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

@@ -8,9 +8,7 @@ namespace LightSwitchApplication.Implementation
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Details;
     using Microsoft.LightSwitch.Model;
-    using Microsoft.LightSwitch.Runtime.Shell;
     using Microsoft.LightSwitch.Security;
-    using Microsoft.LightSwitch.Threading;
 
     [System.Diagnostics.DebuggerNonUserCode()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
