@@ -19,6 +19,7 @@ public abstract class ServerTier : IDisposable
     {
         Directory.CreateDirectory(this.DataDirectory);
         AppDomain.CurrentDomain.SetData("DataDirectory", this.DataDirectory);
+        System.ServiceModel.DomainServices.Hosting.DomainServiceHost.Start(typeof(Server::LightSwitchApplication.Implementation.ApplicationDataDomainService).Assembly);
     }
 
     public void Dispose()

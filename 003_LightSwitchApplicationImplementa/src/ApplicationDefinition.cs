@@ -7,20 +7,9 @@ namespace LightSwitchApplication.Implementation
     using System.ComponentModel;
     using System.ComponentModel.Composition;
     using System.Diagnostics;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Documents;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Framework;
-    using Microsoft.LightSwitch.Threading;
-    using Microsoft.LightSwitch.Utilities;
-    using Microsoft.LightSwitch.Utilities.ConcurrencyAndTasks;
     using Microsoft.LightSwitch.Security;
-    using Microsoft.LightSwitch.Security.Client;
         // Auto-generated Application Factory
         [EditorBrowsable(EditorBrowsableState.Never), DebuggerNonUserCode(), Export(typeof(Microsoft.LightSwitch.ClientGenerated.IClientApplicationFactory)), PartCreationPolicy(CreationPolicy.Shared), System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         public sealed class ApplicationFactory : Microsoft.LightSwitch.ClientGenerated.Implementation.ClientApplicationFactory

@@ -1,9 +1,6 @@
 namespace LightSwitchApplication.Implementation {
     using System;
-    using System.Windows;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Framework;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;

@@ -3,6 +3,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Linq.Expressions;
 
 namespace Microsoft.LightSwitch
 {
@@ -34,8 +37,62 @@ namespace Microsoft.LightSwitch
     }
 
     /// <summary>A query of a data service that a caller may refine before it runs.</summary>
-    public interface IDataServiceQueryable<T> : IEnumerable<T>
+    public interface IDataServiceQueryable : IEnumerable
     {
+    }
+
+    public interface IDataServiceQueryable<T> : IDataServiceQueryable, IEnumerable<T>
+    {
+    }
+
+    /// <summary>
+    /// Refines a data service query. The stand-in runs the named query the source stands for and
+    /// applies the refinements to its entities on the client; related entities load when read.
+    /// </summary>
+    public static class DataServiceQueryable
+    {
+        public static IDataServiceQueryable<T> Where<T>(this IDataServiceQueryable<T> source, Expression<Func<T, bool>> predicate)
+        {
+            Func<T, bool> test = predicate.Compile();
+            return new DataServiceQuery<T>(() => source.Where(test));
+        }
+
+        /// <summary>Loads the related entities of the path (a navigation property, or several joined by dots) with each entity.</summary>
+        public static IDataServiceQueryable<T> Include<T>(this IDataServiceQueryable<T> source, string path)
+        {
+            return new DataServiceQuery<T>(() =>
+            {
+                List<T> entities = source.ToList();
+                IEnumerable<object> level = entities.Cast<object>();
+                foreach (string name in path.Split('.'))
+                {
+                    level = level.Where(e => e != null).Select(e => e.GetType().GetProperty(name).GetValue(e)).ToList();
+                }
+                return entities;
+            });
+        }
+    }
+
+    /// <summary>The pending changes of a data service.</summary>
+    public sealed class EntityChangeSet
+    {
+        internal EntityChangeSet(IEnumerable<IEntityObject> addedEntities)
+        {
+            this.AddedEntities = new ReadOnlyCollection<IEntityObject>(addedEntities.ToList());
+        }
+
+        public ReadOnlyCollection<IEntityObject> AddedEntities { get; }
+    }
+
+    /// <summary>A save that the data's rules refused: the messages of each rule that failed.</summary>
+    public class ValidationException : Exception
+    {
+        public ValidationException(IEnumerable<string> messages) : base(string.Join(Environment.NewLine, messages))
+        {
+            this.ValidationResults = new ReadOnlyCollection<string>(messages.ToList());
+        }
+
+        public ReadOnlyCollection<string> ValidationResults { get; }
     }
 
     /// <summary>A query over entities that are fetched when it is enumerated.</summary>
@@ -116,7 +173,25 @@ namespace Microsoft.LightSwitch.Internal
     {
         IEntityImplementation CreateEntityImplementation<T>() where T : class;
 
-        /// <summary>Runs a named query and returns the entities it found (entity classes, not implementations).</summary>
+        /// <summary>Runs a named query and returns the implementation objects of the entities it found.</summary>
         IEnumerable ExecuteQuery(string queryName, object[] parameters);
+    }
+
+    /// <summary>The client's implementation of a data service, which tracks and saves changes.</summary>
+    internal interface IClientDataServiceImplementation : IDataServiceImplementation
+    {
+        IEnumerable<IEntityImplementation> AddedEntities { get; }
+
+        void SaveChanges();
+    }
+
+    /// <summary>An implementation object whose changes its tier tracks until they are saved.</summary>
+    internal interface ITrackedImplementation
+    {
+        bool IsNewlyAdded { get; }
+
+        void Delete();
+
+        void DiscardChanges();
     }
 }

@@ -11,6 +11,7 @@ using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Internal;
+using IRelatedCollection = System.ServiceModel.DomainServices.Client.IRelatedCollection;
 
 namespace Microsoft.LightSwitch.Details
 {
@@ -125,17 +126,32 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     internal static class EntityFactory
     {
         private static readonly Dictionary<Type, Func<object, object>> createNew = new Dictionary<Type, Func<object, object>>();
+        private static readonly Dictionary<Type, Action<object>> created = new Dictionary<Type, Action<object>>();
         private static readonly Dictionary<Type, List<Action<object>>> storeAgain = new Dictionary<Type, List<Action<object>>>();
 
         [ThreadStatic]
         private static IEntityImplementation pending;
 
-        internal static void Register(Type entityType, Func<object, object> create)
+        internal static void Register(Type entityType, Func<object, object> create, Action<object> createdNew)
         {
             lock (createNew)
             {
                 createNew[entityType] = create;
+                created[entityType] = createdNew;
             }
+        }
+
+        /// <summary>A new entity of the set, with a new implementation object, after its Created rule.</summary>
+        internal static TEntity CreateNew<TEntity>(EntitySet<TEntity> entitySet) where TEntity : class, IEntityObject
+        {
+            TEntity entity = Create(entitySet, null);
+            Action<object> createdNew;
+            lock (createNew)
+            {
+                createdNew = created[typeof(TEntity)];
+            }
+            createdNew(entity);
+            return entity;
         }
 
         internal static void RegisterStoredValue(Type entityType, Action<object> storeAgain)
@@ -230,7 +246,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             public Entry(Func<EntitySet<TEntity>, TEntity> createNew, Action<TEntity> created, Func<TEntity, bool> allowSaveWithErrors)
             {
-                EntityFactory.Register(typeof(TEntity), entitySet => createNew((EntitySet<TEntity>)entitySet));
+                EntityFactory.Register(typeof(TEntity), entitySet => createNew((EntitySet<TEntity>)entitySet), entity => created((TEntity)entity));
             }
         }
 
@@ -281,7 +297,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public static EntityCollection<TValue> GetValue<TValue>(TEntity entity, EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry) where TValue : class, IEntityObject
         {
-            return new EntityCollection<TValue>(() => entry.GetReferencedEntities(entity.Details));
+            return new EntityCollection<TValue>(() => entry.GetReferencedEntities(entity.Details), () =>
+            {
+                TValue added = entity.Details.EntitySet.DataServiceDetails.GetEntitySet<TValue>().AddNew();
+                ((IRelatedCollection)entry.GetEntityCollection(entity.Details)).Add(added.Details.Implementation);
+                return added;
+            });
         }
 
         public static IDataServiceQueryable<TValue> GetQuery<TValue>(TEntity entity, EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry) where TValue : class, IEntityObject
@@ -305,7 +326,33 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         bool IEntityImplementationHost.IsNewlyAdded
         {
-            get { return false; }
+            get { return this.Tracked != null && this.Tracked.IsNewlyAdded; }
+        }
+
+        private ITrackedImplementation Tracked
+        {
+            get { return this.Implementation as ITrackedImplementation; }
+        }
+
+        /// <summary>Marks the entity deleted; a new one is simply removed. The save sends the deletion.</summary>
+        public void Delete()
+        {
+            this.TrackedOrFail().Delete();
+        }
+
+        /// <summary>Takes back the entity's pending change: a new entity is removed, a changed or deleted one gets its original values.</summary>
+        public void DiscardChanges()
+        {
+            this.TrackedOrFail().DiscardChanges();
+        }
+
+        private ITrackedImplementation TrackedOrFail()
+        {
+            if (this.Tracked == null)
+            {
+                throw new NotSupportedException("Changes are tracked by the client tier.");
+            }
+            return this.Tracked;
         }
 
         void IEntityImplementationHost.RaisePropertyChanged(string propertyName)
@@ -377,6 +424,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     internal interface IEntitySetEntry : IDetailsEntry
     {
         Type EntityType { get; }
+
+        IEntityObject ToEntity(object details, IEntityImplementation implementation);
     }
 
     /// <summary>What the framework's own classes use of a data service's details, whatever its type arguments.</summary>
@@ -420,9 +469,31 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return ((DataServiceEntitySetProperty<TDataService, TDetails, TEntity>)entry.GetItem(this)).EntitySet;
         }
 
+        /// <summary>The entities of a named query ("Set_Query"), in the set that its name begins with.</summary>
         public IEnumerable ExecuteQuery(string queryName, object[] parameters)
         {
-            return this.Implementation.ExecuteQuery(queryName, parameters);
+            string setName = queryName.Substring(0, queryName.IndexOf('_'));
+            IEntitySetEntry entry = DataServiceEntries<TDataService>.EntitySets.First(e => e.Name == setName);
+            return this.Implementation.ExecuteQuery(queryName, parameters).Cast<IEntityImplementation>().Select(i => entry.ToEntity(this, i)).ToList();
+        }
+
+        /// <summary>The client's pending changes.</summary>
+        public EntityChangeSet GetChanges()
+        {
+            return new EntityChangeSet(this.ClientImplementation.AddedEntities.Select(i => ((IEntityDetails)i.Host).Entity));
+        }
+
+        internal IClientDataServiceImplementation ClientImplementation
+        {
+            get
+            {
+                IClientDataServiceImplementation client = this.Implementation as IClientDataServiceImplementation;
+                if (client == null)
+                {
+                    throw new NotSupportedException("Changes are tracked and saved by the client tier.");
+                }
+                return client;
+            }
         }
 
         void IDataServiceDetailsImplementation.Initialize(IDataWorkspace dataWorkspace, IDataServiceImplementation implementation)
@@ -656,6 +727,11 @@ namespace Microsoft.LightSwitch.Details.Framework
             public Type EntityType
             {
                 get { return typeof(TEntity); }
+            }
+
+            public IEntityObject ToEntity(object details, IEntityImplementation implementation)
+            {
+                return EntityFactory.ToEntity<TEntity>((IDataServiceDetailsImplementation)details, implementation);
             }
 
             internal override DataServiceEntitySetProperty<TDataService, TDetails, TEntity> CreateItem(TDetails details)

@@ -63,6 +63,12 @@ namespace Microsoft.LightSwitch.Framework.Base
         {
             get { return this.Details; }
         }
+
+        /// <summary>Sends the pending changes to the server; a refusal throws with the server's messages and leaves them pending.</summary>
+        public void SaveChanges()
+        {
+            this.Details.ClientImplementation.SaveChanges();
+        }
     }
 
     /// <summary>Base of the data workspace: creates each data service through its tier's exported factory.</summary>
@@ -165,6 +171,12 @@ namespace Microsoft.LightSwitch.Framework
             get { return (IDataServiceDetailsImplementation)this.Details.DataService.Details; }
         }
 
+        /// <summary>A new entity of the set; the save inserts it.</summary>
+        public TEntity AddNew()
+        {
+            return EntityFactory.CreateNew(this);
+        }
+
         /// <summary>The entity object around an implementation object that has none yet.</summary>
         internal TEntity ToEntity(IEntityImplementation implementation)
         {
@@ -186,10 +198,18 @@ namespace Microsoft.LightSwitch.Framework
     public sealed class EntityCollection<TEntity> : IEnumerable<TEntity> where TEntity : class, IEntityObject
     {
         private readonly Func<IEnumerable<TEntity>> getEntities;
+        private readonly Func<TEntity> addNew;
 
-        internal EntityCollection(Func<IEnumerable<TEntity>> getEntities)
+        internal EntityCollection(Func<IEnumerable<TEntity>> getEntities, Func<TEntity> addNew)
         {
             this.getEntities = getEntities;
+            this.addNew = addNew;
+        }
+
+        /// <summary>A new entity of the collection's entity set, related to the collection's owner.</summary>
+        public TEntity AddNew()
+        {
+            return this.addNew();
         }
 
         public IEnumerator<TEntity> GetEnumerator()

@@ -231,6 +231,11 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             return Activator.CreateInstance(type);
         }
 
+        internal object NewObject(Type type)
+        {
+            return this.CreateObject(type);
+        }
+
         IEntityImplementation IDataServiceImplementation.CreateEntityImplementation<T>()
         {
             return this.CreateEntityImplementation<T>();
@@ -280,7 +285,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             {
                 IEnumerable implementations = this.GetQuery<object>(queryName, parameters);
                 IDataServiceDetailsImplementation details = (IDataServiceDetailsImplementation)this.DataService.Details;
-                List<object> result = entry.PreprocessQuery(this.DataService, parameters, details, implementations).Cast<object>().ToList();
+                List<IEntityImplementation> result = entry.PreprocessQuery(this.DataService, parameters, details, implementations).Cast<IEntityObject>().Select(e => e.Details.Implementation).ToList();
                 entry.Executed(this.DataService, parameters);
                 return result;
             }
@@ -320,7 +325,12 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         /// <summary>The implementation objects of a named query; the client applies its own operators to what comes back.</summary>
         protected IQueryable<T> GetQuery<T>(string queryName, string frameworkOperators, object[] parameters)
         {
-            return this.Implementation.ExecuteQuery(queryName, parameters).Cast<IEntityObject>().Select(e => (T)e.Details.Implementation).ToList().AsQueryable();
+            return this.Implementation.ExecuteQuery(queryName, parameters).Cast<T>().AsQueryable();
+        }
+
+        internal override object CreateEntity(Type entityType)
+        {
+            return this.Implementation.NewObject(entityType);
         }
 
         protected void DeleteEntity(object entity)

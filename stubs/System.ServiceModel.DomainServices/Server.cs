@@ -82,6 +82,12 @@ namespace System.ServiceModel.DomainServices.Server
         protected ChangeSet ChangeSet { get; set; }
 
         public abstract bool Submit(ChangeSet changeSet);
+
+        /// <summary>A new, empty entity of a type that this service's methods take.</summary>
+        internal virtual object CreateEntity(Type entityType)
+        {
+            return Activator.CreateInstance(entityType);
+        }
     }
 
     /// <summary>Marks a navigation property whose related entity goes to the client with its owner.</summary>
@@ -100,6 +106,38 @@ namespace System.ServiceModel.DomainServices.Server
 
 namespace System.ServiceModel.DomainServices.Hosting
 {
+    /// <summary>Serves the domain services of server tiers started in this process, each at an address its class names.</summary>
+    public static class DomainServiceHost
+    {
+        private static readonly Dictionary<string, Type> services = new Dictionary<string, Type>();
+
+        /// <summary>Serves each client-accessible domain service of the assembly at "Namespace-Name.svc".</summary>
+        public static void Start(System.Reflection.Assembly serverAssembly)
+        {
+            lock (services)
+            {
+                foreach (Type type in serverAssembly.GetTypes().Where(t => t.IsDefined(typeof(EnableClientAccessAttribute), false)))
+                {
+                    services[type.FullName.Replace('.', '-') + ".svc"] = type;
+                }
+            }
+        }
+
+        /// <summary>A new instance of the domain service at the address, for one call.</summary>
+        internal static Server.DomainService CreateService(string address)
+        {
+            Type type;
+            lock (services)
+            {
+                if (!services.TryGetValue(address, out type))
+                {
+                    throw new InvalidOperationException("No domain service is served at " + address + ": the server tier has not been started.");
+                }
+            }
+            return (Server.DomainService)Activator.CreateInstance(type);
+        }
+    }
+
     /// <summary>Marks a domain service that clients may reach.</summary>
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class EnableClientAccessAttribute : Attribute
