@@ -6,12 +6,9 @@ namespace LightSwitchApplication
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Linq;
-    using System.Windows;
-    using System.Windows.Controls;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
     using Microsoft.LightSwitch.Model;
-    using Microsoft.LightSwitch.Threading;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     public sealed class AttendanceForm : ScreenObject<AttendanceForm, AttendanceForm.DetailsClass>

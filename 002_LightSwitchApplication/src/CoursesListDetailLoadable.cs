@@ -4,8 +4,6 @@ namespace LightSwitchApplication
     using System.Collections.Generic;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Extensions;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     public sealed partial class CoursesListDetail : Microsoft.LightSwitch.Framework.Client.ScreenObject<CoursesListDetail, CoursesListDetail.DetailsClass>
@@ -288,8 +286,6 @@ namespace LightSwitchApplication
     using System.Collections.Generic;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Extensions;
     
     
 }

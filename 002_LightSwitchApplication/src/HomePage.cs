@@ -1,15 +1,7 @@
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 using System.Security.Principal;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
 using Microsoft.LightSwitch.Security;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Framework.BaseShell;
-using Microsoft.LightSwitch.Presentation.Controls;
-using Microsoft.LightSwitch.Presentation.Rendering.Internal;
 
 namespace LightSwitchApplication
 {

@@ -71,17 +71,26 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
         }
 
         /// <summary>
-        /// The entities of a named query. Each arrives as a new object and gets its entity object
-        /// first (entities know their identity once hosted); one already held stays as it is.
+        /// The entities of a named query, as this client holds them: each arrives as a new object and
+        /// gets its entity object first (entities know their identity once hosted), while one already
+        /// held stays as it is; entities deleted here are left out, and an _All query also gives the
+        /// entities added here.
         /// </summary>
         public IEnumerable ExecuteQuery(string queryName, object[] parameters)
         {
             IDataServiceDetailsImplementation details = (IDataServiceDetailsImplementation)this.dataService.Details;
-            return this.domainClient.Query(queryName, parameters).Select(e =>
+            IList<Entity> found = this.domainClient.Query(queryName, parameters);
+            List<Entity> held = found.Select(e =>
             {
                 this.SetOf(e.GetType()).ToEntity(details, (IEntityImplementation)e);
                 return this.EntityContainer.GetEntitySet(e.GetType()).Attach(e);
-            }).ToList();
+            }).Where(e => e.EntityState != EntityState.Deleted).ToList();
+            if (queryName.EndsWith("_All", StringComparison.Ordinal))
+            {
+                Type implementationType = Tier.Of(this.GetType().Assembly).GetImplementationType(details.EntitySets.First(s => s.Name + "_All" == queryName).EntityType);
+                held.AddRange(this.EntityContainer.GetEntitySet(implementationType).Entities.Where(e => e.EntityState == EntityState.New));
+            }
+            return held;
         }
 
         void IEntityLoader.LoadAll(EntitySet entitySet)

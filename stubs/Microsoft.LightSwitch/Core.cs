@@ -54,7 +54,7 @@ namespace Microsoft.LightSwitch
         public static IDataServiceQueryable<T> Where<T>(this IDataServiceQueryable<T> source, Expression<Func<T, bool>> predicate)
         {
             Func<T, bool> test = predicate.Compile();
-            return new DataServiceQuery<T>(() => source.Where(test));
+            return new DataServiceQuery<T>(() => source.Where(test), AddNewOf(source));
         }
 
         /// <summary>Loads the related entities of the path (a navigation property, or several joined by dots) with each entity.</summary>
@@ -69,7 +69,13 @@ namespace Microsoft.LightSwitch
                     level = level.Where(e => e != null).Select(e => e.GetType().GetProperty(name).GetValue(e)).ToList();
                 }
                 return entities;
-            });
+            }, AddNewOf(source));
+        }
+
+        private static Func<T> AddNewOf<T>(IDataServiceQueryable<T> source)
+        {
+            IAddNew<T> addable = source as IAddNew<T>;
+            return addable == null ? (Func<T>)null : addable.AddNew;
         }
     }
 
@@ -95,14 +101,32 @@ namespace Microsoft.LightSwitch
         public ReadOnlyCollection<string> ValidationResults { get; }
     }
 
+    /// <summary>A query that new entities can be added to: an entity set, or a collection of an entity's related entities.</summary>
+    internal interface IAddNew<T>
+    {
+        T AddNew();
+    }
+
     /// <summary>A query over entities that are fetched when it is enumerated.</summary>
-    internal sealed class DataServiceQuery<T> : IDataServiceQueryable<T>
+    internal sealed class DataServiceQuery<T> : IDataServiceQueryable<T>, IAddNew<T>
     {
         private readonly Func<IEnumerable<T>> source;
+        private readonly Func<T> addNew;
 
-        internal DataServiceQuery(Func<IEnumerable<T>> source)
+        internal DataServiceQuery(Func<IEnumerable<T>> source, Func<T> addNew)
         {
             this.source = source;
+            this.addNew = addNew;
+        }
+
+        /// <summary>A new entity where the query's source keeps its entities.</summary>
+        public T AddNew()
+        {
+            if (this.addNew == null)
+            {
+                throw new InvalidOperationException("This query has no entity set to add to.");
+            }
+            return this.addNew();
         }
 
         public IEnumerator<T> GetEnumerator()

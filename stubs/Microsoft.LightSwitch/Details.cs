@@ -21,6 +21,10 @@ namespace Microsoft.LightSwitch.Details
         IEntityObject Entity { get; }
 
         IEntityImplementation Implementation { get; }
+
+        void Delete();
+
+        void DiscardChanges();
     }
 }
 
@@ -220,8 +224,14 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
     }
 
+    /// <summary>The data service of an entity, whatever its type arguments.</summary>
+    internal interface IEntityInDataService
+    {
+        IDataServiceDetailsImplementation DataServiceDetails { get; }
+    }
+
     /// <summary>The details of one entity: its entity set and the implementation object that holds its data.</summary>
-    public abstract class EntityDetails<TEntity, TDetails> : BusinessDetails<TEntity, TDetails>, IEntityDetails, IEntityImplementationHost
+    public abstract class EntityDetails<TEntity, TDetails> : BusinessDetails<TEntity, TDetails>, IEntityDetails, IEntityImplementationHost, IEntityInDataService
         where TEntity : EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
@@ -234,6 +244,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         IEntityObject IEntityDetails.Entity
         {
             get { return this.Entity; }
+        }
+
+        IDataServiceDetailsImplementation IEntityInDataService.DataServiceDetails
+        {
+            get { return this.EntitySet.DataServiceDetails; }
         }
 
         IEntityImplementation IEntityDetails.Implementation
@@ -297,17 +312,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public static EntityCollection<TValue> GetValue<TValue>(TEntity entity, EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry) where TValue : class, IEntityObject
         {
-            return new EntityCollection<TValue>(() => entry.GetReferencedEntities(entity.Details), () =>
-            {
-                TValue added = entity.Details.EntitySet.DataServiceDetails.GetEntitySet<TValue>().AddNew();
-                ((IRelatedCollection)entry.GetEntityCollection(entity.Details)).Add(added.Details.Implementation);
-                return added;
-            });
+            return new EntityCollection<TValue>(() => entry.GetReferencedEntities(entity.Details), entry.GetItem(entity.Details).Query.AddNew);
         }
 
         public static IDataServiceQueryable<TValue> GetQuery<TValue>(TEntity entity, EntityCollectionProperty<TEntity, TDetails, TValue>.Entry entry) where TValue : class, IEntityObject
         {
-            return new DataServiceQuery<TValue>(() => entry.GetReferencedEntities(entity.Details));
+            return entry.GetItem(entity.Details).Query;
         }
 
         /// <summary>The entities of a collection property: the implementation's related objects, as entity objects.</summary>
@@ -439,6 +449,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         IEnumerable ExecuteQuery(string queryName, object[] parameters);
 
+        IClientDataServiceImplementation ClientImplementation { get; }
+
         void Initialize(IDataWorkspace dataWorkspace, IDataServiceImplementation implementation);
     }
 
@@ -480,10 +492,10 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         /// <summary>The client's pending changes.</summary>
         public EntityChangeSet GetChanges()
         {
-            return new EntityChangeSet(this.ClientImplementation.AddedEntities.Select(i => ((IEntityDetails)i.Host).Entity));
+            return new EntityChangeSet(((IDataServiceDetailsImplementation)this).ClientImplementation.AddedEntities.Select(i => ((IEntityDetails)i.Host).Entity));
         }
 
-        internal IClientDataServiceImplementation ClientImplementation
+        IClientDataServiceImplementation IDataServiceDetailsImplementation.ClientImplementation
         {
             get
             {
@@ -629,11 +641,19 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    /// <summary>A navigation property to the related entities on the many side.</summary>
-    public sealed class EntityCollectionProperty<TEntity, TDetails, TValue> : EntityProperty
+    /// <summary>A navigation property to the related entities on the many side; its loader is the query over them.</summary>
+    public sealed class EntityCollectionProperty<TEntity, TDetails, TValue> : EntityProperty, ILoadableProperty where TValue : class, IEntityObject
     {
-        private EntityCollectionProperty(string name) : base(name)
+        private EntityCollectionProperty(string name, DataServiceQuery<TValue> query) : base(name)
         {
+            this.Query = query;
+        }
+
+        internal DataServiceQuery<TValue> Query { get; }
+
+        public object Loader
+        {
+            get { return this.Query; }
         }
 
         public struct Data
@@ -654,9 +674,15 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             internal Func<TDetails, IEnumerable> GetEntityCollection { get; }
 
+            /// <summary>New entities join the related entity set and are related to the owner through its collection.</summary>
             internal override EntityCollectionProperty<TEntity, TDetails, TValue> CreateItem(TDetails details)
             {
-                return new EntityCollectionProperty<TEntity, TDetails, TValue>(this.Name);
+                return new EntityCollectionProperty<TEntity, TDetails, TValue>(this.Name, new DataServiceQuery<TValue>(() => this.GetReferencedEntities(details), () =>
+                {
+                    TValue added = ((IEntityInDataService)details).DataServiceDetails.GetEntitySet<TValue>().AddNew();
+                    ((IRelatedCollection)this.GetEntityCollection(details)).Add(added.Details.Implementation);
+                    return added;
+                }));
             }
         }
     }

@@ -67,14 +67,25 @@ namespace Microsoft.LightSwitch.Framework.Base
         /// <summary>Sends the pending changes to the server; a refusal throws with the server's messages and leaves them pending.</summary>
         public void SaveChanges()
         {
-            this.Details.ClientImplementation.SaveChanges();
+            ((IDataServiceDetailsImplementation)this.Details).ClientImplementation.SaveChanges();
         }
     }
 
+    /// <summary>The data services that a data workspace made.</summary>
+    internal interface IDataWorkspaceState
+    {
+        IEnumerable<IDataService> DataServices { get; }
+    }
+
     /// <summary>Base of the data workspace: creates each data service through its tier's exported factory.</summary>
-    public abstract class DataWorkspace<TDataWorkspace> : IDataWorkspace where TDataWorkspace : DataWorkspace<TDataWorkspace>
+    public abstract class DataWorkspace<TDataWorkspace> : IDataWorkspace, IDataWorkspaceState where TDataWorkspace : DataWorkspace<TDataWorkspace>
     {
         private readonly Dictionary<Type, IDataService> dataServices = new Dictionary<Type, IDataService>();
+
+        IEnumerable<IDataService> IDataWorkspaceState.DataServices
+        {
+            get { return this.dataServices.Values.ToList(); }
+        }
 
         protected TDataService GetDataService<TDataService>() where TDataService : class, IDataService
         {
@@ -158,7 +169,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 namespace Microsoft.LightSwitch.Framework
 {
     /// <summary>An entity set of a data service: a query over all of its entities.</summary>
-    public sealed class EntitySet<TEntity> : Base.ObjectWithDetails<EntitySet<TEntity>, EntitySetDetails<TEntity>>, IDataServiceQueryable<TEntity>
+    public sealed class EntitySet<TEntity> : Base.ObjectWithDetails<EntitySet<TEntity>, EntitySetDetails<TEntity>>, IDataServiceQueryable<TEntity>, IAddNew<TEntity>
         where TEntity : class, IEntityObject
     {
         internal EntitySet(string name, IDataService dataService)
@@ -183,6 +194,7 @@ namespace Microsoft.LightSwitch.Framework
             return EntityFactory.Create(this, implementation);
         }
 
+        /// <summary>The entities that the set's _All query gives.</summary>
         public IEnumerator<TEntity> GetEnumerator()
         {
             return this.DataServiceDetails.ExecuteQuery(this.Details.Name + "_All", new object[0]).Cast<TEntity>().GetEnumerator();
