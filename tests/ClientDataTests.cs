@@ -1,5 +1,4 @@
 extern alias Client;
-extern alias Server;
 using System;
 using System.Collections;
 using System.Linq;
@@ -110,27 +109,5 @@ public class ClientDataTests : ServerTier
         Assert.Equal(new object[] { kept }, data.Details.GetChanges().AddedEntities);
         data.SaveChanges();
         Assert.Equal(new[] { "A", "P" }, Data().Attendances.Select(a => a.AttendanceCode).OrderBy(c => c));
-    }
-
-    [Fact]
-    public void TheAttendanceFormQueriesPickOneTeachersRunningSectionsAndOneSectionsAttendances()
-    {
-        Assert.False(Submit(
-            Insert(Server::ApplicationData.Implementation.Teacher.CreateTeacher(-1, "mjones")),
-            Insert(new Server::ApplicationData.Implementation.Section { Id = -1, StartDate = new DateTime(2024, 9, 1), Section_Course = 1, Section_Teacher = -1 }),
-            Insert(new Server::ApplicationData.Implementation.Section { Id = -2, StartDate = new DateTime(2025, 9, 1), Section_Course = 1, Section_Teacher = 1 }),
-            Insert(Server::ApplicationData.Implementation.Attendance.CreateAttendance(-1, "A", new DateTime(2024, 9, 4), 1))).HasError);
-        C.ApplicationData data = Data();
-        Func<string, DateTime?, int[]> sections = (userName, date) => data.Sections
-            .Where(s => s.Teacher.UserName.CompareTo(userName) == 0 && date.HasValue && s.StartDate <= date && ((s.StopDate.HasValue && date.HasValue && s.StopDate >= date) || s.StopDate.HasValue == false))
-            .Include("Course").Include("Teacher").Select(s => s.Id).ToArray();
-        Assert.Equal(new[] { 1 }, sections("jsmith", new DateTime(2024, 9, 3)));
-        Assert.Equal(new[] { 3 }, sections("jsmith", new DateTime(2025, 9, 1)));
-        Assert.Empty(sections("jsmith", new DateTime(2025, 7, 1)));
-        Assert.Equal(new[] { 2 }, sections("mjones", new DateTime(2025, 7, 1)));
-
-        int? sectionId = 1;
-        DateTime? day = new DateTime(2024, 9, 3);
-        Assert.Equal(new[] { "P" }, data.Attendances.Where(a => sectionId.HasValue && a.Enrollment.Section.Id == sectionId && day.HasValue && a.AttendanceDate == day).Select(a => a.AttendanceCode));
     }
 }

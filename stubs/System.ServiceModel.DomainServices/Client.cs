@@ -483,6 +483,7 @@ namespace System.ServiceModel.DomainServices.Client
             return DataMembers.Of(entity.GetType()).ToDictionary(p => p.Name, p => p.GetValue(entity));
         }
 
+        /// <summary>Sets the server entity's values; one that the entity refuses names its member.</summary>
         private static void Apply(object entity, IDictionary<string, object> values)
         {
             foreach (PropertyInfo property in DataMembers.Of(entity.GetType()))
@@ -490,7 +491,14 @@ namespace System.ServiceModel.DomainServices.Client
                 object value;
                 if (values.TryGetValue(property.Name, out value))
                 {
-                    property.SetValue(entity, value);
+                    try
+                    {
+                        property.SetValue(entity, value);
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        throw new InvalidOperationException(property.Name + ": " + e.InnerException.Message, e.InnerException);
+                    }
                 }
             }
         }
