@@ -89,6 +89,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     {
         internal object Owner { get; set; }
 
+        /// <summary>The set kept in the field, made for its owner on first use.</summary>
+        internal static TSet Of<TSet>(ref TSet set, object owner) where TSet : DetailsSetBase, new()
+        {
+            return set ?? (set = new TSet { Owner = owner });
+        }
+
         public object GetItem(object entry)
         {
             return ((IDetailsEntry)entry).GetItem(this.Owner);
@@ -391,17 +397,17 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public TPropertySet Properties
         {
-            get { return this.properties ?? (this.properties = new TPropertySet { Owner = this }); }
+            get { return DetailsSetBase.Of(ref this.properties, this); }
         }
 
         public TCommandSet Commands
         {
-            get { return this.commands ?? (this.commands = new TCommandSet { Owner = this }); }
+            get { return DetailsSetBase.Of(ref this.commands, this); }
         }
 
         public TMethodSet Methods
         {
-            get { return this.methods ?? (this.methods = new TMethodSet { Owner = this }); }
+            get { return DetailsSetBase.Of(ref this.methods, this); }
         }
 
         public TValue GetImplementationValue<TValue, TValueDetails>(EntityReferenceProperty<TEntity, TDetails, TValue>.Entry entry, ref EntityReferenceProperty<TEntity, TDetails, TValue>.Data data, Func<TImplementation, IEntityImplementation> getValue)
@@ -527,12 +533,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public TPropertySet Properties
         {
-            get { return this.properties ?? (this.properties = new TPropertySet { Owner = this }); }
+            get { return DetailsSetBase.Of(ref this.properties, this); }
         }
 
         public TMethodSet Methods
         {
-            get { return this.methods ?? (this.methods = new TMethodSet { Owner = this }); }
+            get { return DetailsSetBase.Of(ref this.methods, this); }
         }
     }
 

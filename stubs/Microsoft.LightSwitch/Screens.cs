@@ -390,17 +390,17 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
         public TPropertySet Properties
         {
-            get { return this.properties ?? (this.properties = new TPropertySet { Owner = this }); }
+            get { return DetailsSetBase.Of(ref this.properties, this); }
         }
 
         public TCommandSet Commands
         {
-            get { return this.commands ?? (this.commands = new TCommandSet { Owner = this }); }
+            get { return DetailsSetBase.Of(ref this.commands, this); }
         }
 
         public TMethodSet Methods
         {
-            get { return this.methods ?? (this.methods = new TMethodSet { Owner = this }); }
+            get { return DetailsSetBase.Of(ref this.methods, this); }
         }
     }
 
