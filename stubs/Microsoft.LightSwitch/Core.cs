@@ -155,7 +155,7 @@ namespace Microsoft.LightSwitch
             this.errors.Add(message);
         }
 
-        public IList<string> Errors
+        internal IList<string> Errors
         {
             get { return this.errors; }
         }

@@ -299,6 +299,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public static void SetValue<TValue>(TEntity entity, EntityStorageProperty<TEntity, TDetails, TValue>.Entry entry, TValue value)
         {
             entry.SetImplementationValue(entity.Details, value);
+            entry.OnValueChanged(entity);
         }
 
         public static TValue GetValue<TValue>(TEntity entity, EntityReferenceProperty<TEntity, TDetails, TValue>.Entry entry) where TValue : class, IEntityObject
@@ -309,6 +310,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public static void SetValue<TValue>(TEntity entity, EntityReferenceProperty<TEntity, TDetails, TValue>.Entry entry, TValue value) where TValue : class, IEntityObject
         {
             entry.SetImplementationValue(entity.Details, value);
+            entry.OnValueChanged(entity);
         }
 
         public static TValue GetValue<TValue>(TEntity entity, EntityComputedProperty<TEntity, TDetails, TValue>.Entry entry)
@@ -591,6 +593,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             {
                 this.GetImplementationValue = getImplementationValue;
                 this.SetImplementationValue = setImplementationValue;
+                this.OnValueChanged = onValueChanged;
                 EntityFactory.RegisterStoredValue(typeof(TEntity), d =>
                 {
                     try
@@ -607,6 +610,8 @@ namespace Microsoft.LightSwitch.Details.Framework
             internal Func<TDetails, TValue> GetImplementationValue { get; }
 
             internal Action<TDetails, TValue> SetImplementationValue { get; }
+
+            internal Action<TEntity> OnValueChanged { get; }
 
             internal override EntityStorageProperty<TEntity, TDetails, TValue> CreateItem(TDetails details)
             {
@@ -634,11 +639,14 @@ namespace Microsoft.LightSwitch.Details.Framework
             {
                 this.GetImplementationValue = getImplementationValue;
                 this.SetImplementationValue = setImplementationValue;
+                this.OnValueChanged = onValueChanged;
             }
 
             internal Func<TDetails, TValue> GetImplementationValue { get; }
 
             internal Action<TDetails, TValue> SetImplementationValue { get; }
+
+            internal Action<TEntity> OnValueChanged { get; }
 
             internal override EntityReferenceProperty<TEntity, TDetails, TValue> CreateItem(TDetails details)
             {

@@ -109,7 +109,7 @@ namespace Microsoft.LightSwitch.Framework.Base
     /// One tier (client or server): the parts that its own assembly exports, composed through MEF.
     /// Each tier composes only its own assembly, so the two tiers never see each other's parts.
     /// </summary>
-    public sealed class Tier
+    internal sealed class Tier
     {
         private static readonly Dictionary<Assembly, Tier> tiers = new Dictionary<Assembly, Tier>();
         private readonly CompositionContainer container;

@@ -5,6 +5,7 @@ namespace System.Data.Objects.DataClasses
     public sealed class EdmEntityTypeAttribute : Attribute
     {
         public string NamespaceName { get; set; }
+
         public string Name { get; set; }
     }
 
@@ -12,6 +13,7 @@ namespace System.Data.Objects.DataClasses
     public sealed class EdmScalarPropertyAttribute : Attribute
     {
         public bool EntityKeyProperty { get; set; }
+
         public bool IsNullable { get; set; } = true;
     }
 
@@ -20,13 +22,15 @@ namespace System.Data.Objects.DataClasses
     {
         public EdmRelationshipNavigationPropertyAttribute(string relationshipNamespaceName, string relationshipName, string targetRoleName)
         {
-            RelationshipNamespaceName = relationshipNamespaceName;
-            RelationshipName = relationshipName;
-            TargetRoleName = targetRoleName;
+            this.RelationshipNamespaceName = relationshipNamespaceName;
+            this.RelationshipName = relationshipName;
+            this.TargetRoleName = targetRoleName;
         }
 
         public string RelationshipNamespaceName { get; }
+
         public string RelationshipName { get; }
+
         public string TargetRoleName { get; }
     }
 }

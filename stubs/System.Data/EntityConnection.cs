@@ -5,7 +5,7 @@ namespace System.Data.EntityClient
     {
         public EntityConnection(string connectionString)
         {
-            ConnectionString = connectionString;
+            this.ConnectionString = connectionString;
         }
 
         public string ConnectionString { get; }

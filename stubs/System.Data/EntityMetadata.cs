@@ -9,36 +9,49 @@ namespace System.Data.Objects.DataClasses
 {
     internal sealed class EntityMetadata
     {
-        private static readonly ConcurrentDictionary<Type, EntityMetadata> cache = new();
+        private static readonly ConcurrentDictionary<Type, EntityMetadata> cache = new ConcurrentDictionary<Type, EntityMetadata>();
 
         private EntityMetadata(Type type)
         {
-            var properties = type.GetProperties(BindingFlags.Public | BindingFlags.Instance);
-            Scalars = properties
-                .Select(p => (Property: p, Attribute: p.GetCustomAttribute<EdmScalarPropertyAttribute>()))
-                .Where(s => s.Attribute != null)
+            PropertyInfo[] properties = type.GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            this.Scalars = properties
+                .Select(p => Tuple.Create(p, p.GetCustomAttribute<EdmScalarPropertyAttribute>()))
+                .Where(s => s.Item2 != null)
                 .ToArray();
-            Key = Scalars.FirstOrDefault(s => s.Attribute.EntityKeyProperty).Property
-                ?? throw new InvalidOperationException($"Entity type '{type.Name}' has no key property.");
-            ForeignKeys = properties
-                .Select(p => (Navigation: p, Attribute: p.GetCustomAttribute<EdmRelationshipNavigationPropertyAttribute>()))
-                .Where(n => n.Attribute != null && !typeof(IEnumerable).IsAssignableFrom(n.Navigation.PropertyType))
-                .Select(n => (Property: type.GetProperty(n.Attribute.RelationshipName), Target: n.Navigation.PropertyType))
-                .Where(f => f.Property != null && f.Property.PropertyType == typeof(int))
+            Tuple<PropertyInfo, EdmScalarPropertyAttribute> key = this.Scalars.FirstOrDefault(s => s.Item2.EntityKeyProperty);
+            if (key == null)
+            {
+                throw new InvalidOperationException("Entity type '" + type.Name + "' has no key property.");
+            }
+            this.Key = key.Item1;
+            this.ForeignKeys = properties
+                .Select(p => Tuple.Create(p, p.GetCustomAttribute<EdmRelationshipNavigationPropertyAttribute>()))
+                .Where(n => n.Item2 != null && !typeof(IEnumerable).IsAssignableFrom(n.Item1.PropertyType))
+                .Select(n => Tuple.Create(type.GetProperty(n.Item2.RelationshipName), n.Item1.PropertyType))
+                .Where(f => f.Item1 != null && f.Item1.PropertyType == typeof(int))
                 .ToArray();
         }
 
-        public (PropertyInfo Property, EdmScalarPropertyAttribute Attribute)[] Scalars { get; }
+        public Tuple<PropertyInfo, EdmScalarPropertyAttribute>[] Scalars { get; }
 
         public PropertyInfo Key { get; }
 
-        // Foreign-key scalars ("X_Y") and the entity type they point at.
-        public (PropertyInfo Property, Type Target)[] ForeignKeys { get; }
+        // Foreign-key scalars ("X_Y", Item1) and the entity type they point at (Item2).
+        public Tuple<PropertyInfo, Type>[] ForeignKeys { get; }
 
-        public static EntityMetadata Of(Type type) => cache.GetOrAdd(type, t => new EntityMetadata(t));
+        public static EntityMetadata Of(Type type)
+        {
+            return cache.GetOrAdd(type, t => new EntityMetadata(t));
+        }
 
-        public int KeyOf(object entity) => (int)Key.GetValue(entity);
+        public int KeyOf(object entity)
+        {
+            return (int)this.Key.GetValue(entity);
+        }
 
-        public static string ForeignKeyName(string relationshipName) => relationshipName.Substring(relationshipName.LastIndexOf('.') + 1);
+        public static string ForeignKeyName(string relationshipName)
+        {
+            return relationshipName.Substring(relationshipName.LastIndexOf('.') + 1);
+        }
     }
 }

@@ -12,23 +12,60 @@ namespace System.Data.Objects.DataClasses
     [DataContract(IsReference = true)]
     public abstract class EntityObject : StructuralObject, IEntityWithRelationships
     {
-        [NonSerialized] private RelationshipManager relationships;
-        [NonSerialized] internal ObjectContext Context;
-        [NonSerialized] internal string SetName;
-        [NonSerialized] internal EntityState State = EntityState.Detached;
+        [NonSerialized]
+        private RelationshipManager relationships;
 
-        public EntityState EntityState => Context == null ? EntityState.Detached : State;
+        [NonSerialized]
+        internal ObjectContext Context;
 
-        RelationshipManager IEntityWithRelationships.RelationshipManager => Relationships;
+        [NonSerialized]
+        internal string SetName;
 
-        internal RelationshipManager Relationships => relationships ??= new RelationshipManager(this);
+        [NonSerialized]
+        internal EntityState State = EntityState.Detached;
 
-        internal int Key => EntityMetadata.Of(GetType()).KeyOf(this);
+        public EntityState EntityState
+        {
+            get
+            {
+                return this.Context == null ? EntityState.Detached : this.State;
+            }
+        }
+
+        RelationshipManager IEntityWithRelationships.RelationshipManager
+        {
+            get
+            {
+                return this.Relationships;
+            }
+        }
+
+        internal RelationshipManager Relationships
+        {
+            get
+            {
+                if (this.relationships == null)
+                {
+                    this.relationships = new RelationshipManager(this);
+                }
+                return this.relationships;
+            }
+        }
+
+        internal int Key
+        {
+            get
+            {
+                return EntityMetadata.Of(this.GetType()).KeyOf(this);
+            }
+        }
 
         internal override void OnScalarChanged()
         {
-            if (Context != null && State == EntityState.Unchanged)
-                State = EntityState.Modified;
+            if (this.Context != null && this.State == EntityState.Unchanged)
+            {
+                this.State = EntityState.Modified;
+            }
         }
     }
 }

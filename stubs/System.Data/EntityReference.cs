@@ -7,22 +7,30 @@ namespace System.Data.Objects.DataClasses
         {
             get
             {
-                var target = Owner?.Relationships.GetTarget(ForeignKeyName);
-                if (Owner?.Context == null)
+                EntityObject target = this.Owner?.Relationships.GetTarget(this.ForeignKeyName);
+                if (this.Owner?.Context == null)
+                {
                     return target as T;
-                int key = (int)ForeignKey(Owner, ForeignKeyName).GetValue(Owner);
+                }
+                int key = (int)ForeignKey(this.Owner, this.ForeignKeyName).GetValue(this.Owner);
                 if (target != null && target.Key == key && target.EntityState != EntityState.Deleted)
+                {
                     return target as T;
-                return Owner.Context.Find(typeof(T), key) as T;
+                }
+                return this.Owner.Context.Find(typeof(T), key) as T;
             }
             set
             {
-                if (Owner == null)
+                if (this.Owner == null)
+                {
                     throw new InvalidOperationException("The reference does not belong to an entity.");
-                var target = (EntityObject)(object)value;
-                Owner.Relationships.SetTarget(ForeignKeyName, target);
+                }
+                EntityObject target = (EntityObject)(object)value;
+                this.Owner.Relationships.SetTarget(this.ForeignKeyName, target);
                 if (target != null)
-                    ForeignKey(Owner, ForeignKeyName).SetValue(Owner, target.Key);
+                {
+                    ForeignKey(this.Owner, this.ForeignKeyName).SetValue(this.Owner, target.Key);
+                }
             }
         }
     }

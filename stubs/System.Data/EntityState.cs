@@ -12,6 +12,8 @@ namespace System.Data
 
     public class UpdateException : DataException
     {
-        public UpdateException(string message) : base(message) { }
+        public UpdateException(string message) : base(message)
+        {
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Data.EntityClient;
 using System.Data.Objects.DataClasses;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.Json;
 using Row = System.Collections.Generic.Dictionary<string, System.Text.Json.JsonElement>;
 
@@ -13,10 +14,10 @@ namespace System.Data.Objects
     public class ObjectContext
     {
         private readonly string connectionString;
-        private readonly Dictionary<string, object> objectSets = new();
-        private readonly Dictionary<Type, string> setNames = new();
-        private readonly List<EntityObject> tracked = new();
-        private readonly Dictionary<(string, int), EntityObject> identity = new();
+        private readonly Dictionary<string, object> objectSets = new Dictionary<string, object>();
+        private readonly Dictionary<Type, string> setNames = new Dictionary<Type, string>();
+        private readonly List<EntityObject> tracked = new List<EntityObject>();
+        private readonly Dictionary<Tuple<string, int>, EntityObject> identity = new Dictionary<Tuple<string, int>, EntityObject>();
         private string path;
         private Dictionary<string, JsonElement> file;                    // sets as read, not yet used
         private Dictionary<string, SortedDictionary<int, Row>> tables;   // sets in use, by key
@@ -24,229 +25,328 @@ namespace System.Data.Objects
         public ObjectContext(string connectionString, string defaultContainerName)
         {
             this.connectionString = connectionString;
-            ObjectStateManager = new ObjectStateManager(this);
+            this.ObjectStateManager = new ObjectStateManager(this);
         }
 
         public ObjectContext(EntityConnection connection, string defaultContainerName)
-            : this(connection.ConnectionString, defaultContainerName) { }
+            : this(connection.ConnectionString, defaultContainerName)
+        {
+        }
 
         public ObjectStateManager ObjectStateManager { get; }
 
         public ObjectSet<T> CreateObjectSet<T>(string entitySetName) where T : class
         {
-            if (!objectSets.TryGetValue(entitySetName, out var set))
-                objectSets[entitySetName] = set = new ObjectSet<T>(this, entitySetName);
-            setNames[typeof(T)] = entitySetName;
+            object set;
+            if (!this.objectSets.TryGetValue(entitySetName, out set))
+            {
+                set = new ObjectSet<T>(this, entitySetName);
+                this.objectSets[entitySetName] = set;
+            }
+            this.setNames[typeof(T)] = entitySetName;
             return (ObjectSet<T>)set;
         }
 
         public void AddObject(string entitySetName, object entity)
         {
-            var e = Own(entity, false);
-            setNames[e.GetType()] = entitySetName;
+            EntityObject e = this.Own(entity, false);
+            this.setNames[e.GetType()] = entitySetName;
             if (e.Context == null)
-                Track(e, entitySetName, EntityState.Added);
+            {
+                this.Track(e, entitySetName, EntityState.Added);
+            }
             else
+            {
                 e.State = EntityState.Added;
+            }
         }
 
         public void DeleteObject(object entity)
         {
-            var e = Own(entity, true);
+            EntityObject e = this.Own(entity, true);
             if (e.State == EntityState.Added)
-                Detach(e);
+            {
+                this.Detach(e);
+            }
             else
+            {
                 e.State = EntityState.Deleted;
+            }
         }
 
         public int SaveChanges()
         {
-            EnsureLoaded();
-            foreach (var e in tracked.Where(e => e.State is EntityState.Added or EntityState.Modified))
-                foreach (var (property, attribute) in EntityMetadata.Of(e.GetType()).Scalars)
+            this.EnsureLoaded();
+            foreach (EntityObject e in this.tracked.Where(e => e.State == EntityState.Added || e.State == EntityState.Modified))
+            {
+                foreach (Tuple<PropertyInfo, EdmScalarPropertyAttribute> scalar in EntityMetadata.Of(e.GetType()).Scalars)
+                {
+                    PropertyInfo property = scalar.Item1;
+                    EdmScalarPropertyAttribute attribute = scalar.Item2;
                     if (!attribute.IsNullable && property.GetValue(e) == null)
-                        throw new UpdateException($"Cannot insert the value NULL into column '{property.Name}', table '{e.SetName}'.");
+                    {
+                        throw new UpdateException("Cannot insert the value NULL into column '" + property.Name + "', table '" + e.SetName + "'.");
+                    }
+                }
+            }
 
-            foreach (var e in tracked.Where(e => e.State == EntityState.Added && e.Key <= 0).ToList())
+            foreach (EntityObject e in this.tracked.Where(e => e.State == EntityState.Added && e.Key <= 0).ToList())
             {
                 int old = e.Key;
-                int key = Table(e.SetName, e.GetType()).Keys.Concat(tracked.Where(t => t.SetName == e.SetName).Select(t => t.Key)).Append(0).Max() + 1;
+                int key = this.Table(e.SetName, e.GetType()).Keys.Concat(this.tracked.Where(t => t.SetName == e.SetName).Select(t => t.Key)).Append(0).Max() + 1;
                 EntityMetadata.Of(e.GetType()).Key.SetValue(e, key);
-                identity[(e.SetName, key)] = e;
-                FollowKey(e, old, key);
+                this.identity[Tuple.Create(e.SetName, key)] = e;
+                this.FollowKey(e, old, key);
             }
 
-            var changed = tracked.Where(e => e.State != EntityState.Unchanged).ToList();
-            foreach (var e in changed)
-                Table(e.SetName, e.GetType());
-            var saved = tables.ToDictionary(t => t.Key, t => new SortedDictionary<int, Row>(t.Value));
-            foreach (var e in changed)
+            List<EntityObject> changed = this.tracked.Where(e => e.State != EntityState.Unchanged).ToList();
+            foreach (EntityObject e in changed)
+            {
+                this.Table(e.SetName, e.GetType());
+            }
+            Dictionary<string, SortedDictionary<int, Row>> saved = this.tables.ToDictionary(t => t.Key, t => new SortedDictionary<int, Row>(t.Value));
+            foreach (EntityObject e in changed)
             {
                 if (e.State == EntityState.Deleted)
+                {
                     saved[e.SetName].Remove(e.Key);
+                }
                 else
+                {
                     saved[e.SetName][e.Key] = EntityMetadata.Of(e.GetType()).Scalars.ToDictionary(
-                        s => s.Property.Name, s => JsonSerializer.SerializeToElement(s.Property.GetValue(e), s.Property.PropertyType));
+                        s => s.Item1.Name, s => JsonSerializer.SerializeToElement(s.Item1.GetValue(e), s.Item1.PropertyType));
+                }
             }
             if (changed.Count > 0)
-                Write(saved);
-            tables = saved;
-            foreach (var e in changed)
+            {
+                this.Write(saved);
+            }
+            this.tables = saved;
+            foreach (EntityObject e in changed)
             {
                 if (e.State == EntityState.Deleted)
-                    Detach(e);
+                {
+                    this.Detach(e);
+                }
                 else
+                {
                     e.State = EntityState.Unchanged;
+                }
             }
             return changed.Count;
         }
 
         internal void Attach(string entitySetName, object entity)
         {
-            var e = Own(entity, false);
-            setNames[e.GetType()] = entitySetName;
+            EntityObject e = this.Own(entity, false);
+            this.setNames[e.GetType()] = entitySetName;
             if (e.Context == null)
-                Track(e, entitySetName, EntityState.Unchanged);
+            {
+                this.Track(e, entitySetName, EntityState.Unchanged);
+            }
         }
 
         internal void ChangeState(object entity, EntityState state)
         {
-            var e = Own(entity, true);
+            EntityObject e = this.Own(entity, true);
             if (state == EntityState.Detached)
-                Detach(e);
+            {
+                this.Detach(e);
+            }
             else
+            {
                 e.State = state;
+            }
         }
 
         internal string SetNameOf(Type type)
         {
-            if (!setNames.TryGetValue(type, out var name))
-                setNames[type] = name = GetType().GetProperties().FirstOrDefault(p => p.PropertyType == typeof(ObjectSet<>).MakeGenericType(type))?.Name
-                    ?? throw new InvalidOperationException($"No entity set holds '{type.Name}'.");
+            string name;
+            if (!this.setNames.TryGetValue(type, out name))
+            {
+                name = this.GetType().GetProperties().FirstOrDefault(p => p.PropertyType == typeof(ObjectSet<>).MakeGenericType(type))?.Name;
+                if (name == null)
+                {
+                    throw new InvalidOperationException("No entity set holds '" + type.Name + "'.");
+                }
+                this.setNames[type] = name;
+            }
             return name;
         }
 
         // All rows of a set, stored or tracked, except Deleted ones (and Added ones unless asked for).
         internal List<EntityObject> Rows(string entitySetName, Type type, bool includeAdded)
         {
-            var rows = Table(entitySetName, type).Values.Select(r => Materialize(entitySetName, type, r)).ToList();
-            var stored = new HashSet<EntityObject>(rows);
-            rows.AddRange(tracked.Where(e => e.SetName == entitySetName && !stored.Contains(e)));
+            List<EntityObject> rows = this.Table(entitySetName, type).Values.Select(r => this.Materialize(entitySetName, type, r)).ToList();
+            HashSet<EntityObject> stored = new HashSet<EntityObject>(rows);
+            rows.AddRange(this.tracked.Where(e => e.SetName == entitySetName && !stored.Contains(e)));
             return rows.Where(e => e.State != EntityState.Deleted && (includeAdded || e.State != EntityState.Added)).ToList();
         }
 
         internal EntityObject Find(Type type, int key)
         {
-            string set = SetNameOf(type);
-            var e = identity.GetValueOrDefault((set, key))
-                ?? tracked.FirstOrDefault(t => t.SetName == set && t.State == EntityState.Added && t.Key == key);
-            if (e == null && Table(set, type).TryGetValue(key, out var row))
-                e = Materialize(set, type, row);
+            string set = this.SetNameOf(type);
+            EntityObject e = this.identity.GetValueOrDefault(Tuple.Create(set, key))
+                ?? this.tracked.FirstOrDefault(t => t.SetName == set && t.State == EntityState.Added && t.Key == key);
+            Row row;
+            if (e == null && this.Table(set, type).TryGetValue(key, out row))
+            {
+                e = this.Materialize(set, type, row);
+            }
             return e?.State == EntityState.Deleted ? null : e;
         }
 
         private EntityObject Own(object entity, bool tracked)
         {
-            var e = entity as EntityObject ?? throw new ArgumentException("The object is not an entity.", nameof(entity));
+            EntityObject e = entity as EntityObject;
+            if (e == null)
+            {
+                throw new ArgumentException("The object is not an entity.", nameof(entity));
+            }
             if (e.Context != null && e.Context != this)
+            {
                 throw new InvalidOperationException("The entity belongs to another context.");
+            }
             if (tracked && e.Context == null)
+            {
                 throw new InvalidOperationException("The entity is not tracked by this context.");
+            }
             return e;
         }
 
         private void Track(EntityObject e, string set, EntityState state)
         {
-            if (e.Key > 0 && identity.TryGetValue((set, e.Key), out var old) && old != e)
-                Detach(old);
+            EntityObject old;
+            if (e.Key > 0 && this.identity.TryGetValue(Tuple.Create(set, e.Key), out old) && old != e)
+            {
+                this.Detach(old);
+            }
             e.Context = this;
             e.SetName = set;
             e.State = state;
-            tracked.Add(e);
+            this.tracked.Add(e);
             if (e.Key > 0)
-                identity[(set, e.Key)] = e;
+            {
+                this.identity[Tuple.Create(set, e.Key)] = e;
+            }
         }
 
         private void Detach(EntityObject e)
         {
-            tracked.Remove(e);
-            if (identity.GetValueOrDefault((e.SetName, e.Key)) == e)
-                identity.Remove((e.SetName, e.Key));
+            this.tracked.Remove(e);
+            if (this.identity.GetValueOrDefault(Tuple.Create(e.SetName, e.Key)) == e)
+            {
+                this.identity.Remove(Tuple.Create(e.SetName, e.Key));
+            }
             e.Context = null;
             e.State = EntityState.Detached;
         }
 
         private EntityObject Materialize(string set, Type type, Row row)
         {
-            var meta = EntityMetadata.Of(type);
-            if (identity.TryGetValue((set, row[meta.Key.Name].GetInt32()), out var e))
+            EntityMetadata meta = EntityMetadata.Of(type);
+            EntityObject e;
+            if (this.identity.TryGetValue(Tuple.Create(set, row[meta.Key.Name].GetInt32()), out e))
+            {
                 return e;
+            }
             e = (EntityObject)Activator.CreateInstance(type);
-            foreach (var (property, _) in meta.Scalars)
-                if (row.TryGetValue(property.Name, out var value))
+            foreach (Tuple<PropertyInfo, EdmScalarPropertyAttribute> scalar in meta.Scalars)
+            {
+                PropertyInfo property = scalar.Item1;
+                JsonElement value;
+                if (row.TryGetValue(property.Name, out value))
+                {
                     property.SetValue(e, value.Deserialize(property.PropertyType));
-            Track(e, set, EntityState.Unchanged);
+                }
+            }
+            this.Track(e, set, EntityState.Unchanged);
             return e;
         }
 
         // Foreign keys that held the temporary key of 'target' now hold its new key.
         private void FollowKey(EntityObject target, int old, int key)
         {
-            foreach (var e in tracked.ToList())
-                foreach (var (property, type) in EntityMetadata.Of(e.GetType()).ForeignKeys)
+            foreach (EntityObject e in this.tracked.ToList())
+            {
+                foreach (Tuple<PropertyInfo, Type> foreignKey in EntityMetadata.Of(e.GetType()).ForeignKeys)
                 {
-                    var remembered = e.Relationships.GetTarget(property.Name);
+                    PropertyInfo property = foreignKey.Item1;
+                    Type type = foreignKey.Item2;
+                    EntityObject remembered = e.Relationships.GetTarget(property.Name);
                     if (type.IsInstanceOfType(target) && (int)property.GetValue(e) == old && (remembered == null || remembered == target))
+                    {
                         property.SetValue(e, key);
+                    }
                 }
+            }
         }
 
         private SortedDictionary<int, Row> Table(string set, Type type)
         {
-            EnsureLoaded();
-            if (!tables.TryGetValue(set, out var table))
+            this.EnsureLoaded();
+            SortedDictionary<int, Row> table;
+            if (!this.tables.TryGetValue(set, out table))
             {
-                tables[set] = table = new SortedDictionary<int, Row>();
-                if (file.Remove(set, out var rows))
-                    foreach (var row in rows.EnumerateArray())
+                table = new SortedDictionary<int, Row>();
+                this.tables[set] = table;
+                JsonElement rows;
+                if (this.file.Remove(set, out rows))
+                {
+                    foreach (JsonElement row in rows.EnumerateArray())
+                    {
                         table[row.GetProperty(EntityMetadata.Of(type).Key.Name).GetInt32()] = row.EnumerateObject().ToDictionary(p => p.Name, p => p.Value);
+                    }
+                }
             }
             return table;
         }
 
         private void EnsureLoaded()
         {
-            if (tables != null)
+            if (this.tables != null)
+            {
                 return;
-            path = DataFile(connectionString);
-            tables = new Dictionary<string, SortedDictionary<int, Row>>();
-            file = File.Exists(path)
-                ? JsonDocument.Parse(File.ReadAllText(path)).RootElement.Clone().EnumerateObject().ToDictionary(p => p.Name, p => p.Value)
+            }
+            this.path = DataFile(this.connectionString);
+            this.tables = new Dictionary<string, SortedDictionary<int, Row>>();
+            this.file = File.Exists(this.path)
+                ? JsonDocument.Parse(File.ReadAllText(this.path)).RootElement.Clone().EnumerateObject().ToDictionary(p => p.Name, p => p.Value)
                 : new Dictionary<string, JsonElement>();
         }
 
         private void Write(Dictionary<string, SortedDictionary<int, Row>> saved)
         {
-            var document = file.ToDictionary(f => f.Key, f => (object)f.Value);
-            foreach (var table in saved)
+            Dictionary<string, object> document = this.file.ToDictionary(f => f.Key, f => (object)f.Value);
+            foreach (KeyValuePair<string, SortedDictionary<int, Row>> table in saved)
+            {
                 document[table.Key] = table.Value.Values;
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            string temp = path + ".tmp";
+            }
+            Directory.CreateDirectory(Path.GetDirectoryName(this.path));
+            string temp = this.path + ".tmp";
             File.WriteAllText(temp, JsonSerializer.Serialize(document, new JsonSerializerOptions { WriteIndented = true }));
-            File.Move(temp, path, true);
+            File.Move(temp, this.path, true);
         }
 
         private static string DataFile(string connectionString)
         {
-            var builder = new DbConnectionStringBuilder { ConnectionString = connectionString };
-            if (builder.TryGetValue("provider connection string", out var inner))
+            DbConnectionStringBuilder builder = new DbConnectionStringBuilder { ConnectionString = connectionString };
+            object inner;
+            if (builder.TryGetValue("provider connection string", out inner))
+            {
                 builder = new DbConnectionStringBuilder { ConnectionString = (string)inner };
-            if (!builder.TryGetValue("Data Source", out var source))
-                throw new NotSupportedException($"The connection string has no Data Source: '{connectionString}'.");
+            }
+            object source;
+            if (!builder.TryGetValue("Data Source", out source))
+            {
+                throw new NotSupportedException("The connection string has no Data Source: '" + connectionString + "'.");
+            }
             string directory = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? Directory.GetCurrentDirectory();
             string file = (string)source;
             if (file.StartsWith("|DataDirectory|", StringComparison.OrdinalIgnoreCase))
+            {
                 file = file.Substring("|DataDirectory|".Length).TrimStart('\\', '/');
+            }
             return Path.GetFullPath(Path.Combine(directory, file));
         }
     }

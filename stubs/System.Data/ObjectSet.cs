@@ -1,6 +1,7 @@
 // Stand-in for the old object-context data layer: replaces System.Data.Objects.ObjectSet<T>.
 using System.Collections;
 using System.Collections.Generic;
+using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Linq.Expressions;
 
@@ -13,34 +14,69 @@ namespace System.Data.Objects
 
         internal ObjectSet(ObjectContext context, string entitySetName)
         {
-            Context = context;
-            name = entitySetName;
-            query = new EnumerableQuery<T>(Rows());
+            this.Context = context;
+            this.name = entitySetName;
+            this.query = new EnumerableQuery<T>(this.Rows());
         }
 
         public ObjectContext Context { get; }
 
-        public Type ElementType => typeof(T);
+        public Type ElementType
+        {
+            get
+            {
+                return typeof(T);
+            }
+        }
 
-        public Expression Expression => query.Expression;
+        public Expression Expression
+        {
+            get
+            {
+                return this.query.Expression;
+            }
+        }
 
-        public IQueryProvider Provider => query.Provider;
+        public IQueryProvider Provider
+        {
+            get
+            {
+                return this.query.Provider;
+            }
+        }
 
-        public void AddObject(T entity) => Context.AddObject(name, entity);
+        public void AddObject(T entity)
+        {
+            this.Context.AddObject(this.name, entity);
+        }
 
-        public void Attach(T entity) => Context.Attach(name, entity);
+        public void Attach(T entity)
+        {
+            this.Context.Attach(this.name, entity);
+        }
 
-        public void DeleteObject(T entity) => Context.DeleteObject(entity);
+        public void DeleteObject(T entity)
+        {
+            this.Context.DeleteObject(entity);
+        }
 
-        public IEnumerator<T> GetEnumerator() => Rows().GetEnumerator();
+        public IEnumerator<T> GetEnumerator()
+        {
+            return this.Rows().GetEnumerator();
+        }
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return this.GetEnumerator();
+        }
 
         // Re-read on every enumeration, also when enumerated through a LINQ query.
         private IEnumerable<T> Rows()
         {
-            foreach (var e in Context.Rows(name, typeof(T), false))
+            foreach (EntityObject e in this.Context.Rows(this.name, typeof(T), false))
+            {
                 yield return (T)(object)e;
+            }
         }
     }
 }

@@ -10,6 +10,9 @@ namespace System.Data.Objects
             this.context = context;
         }
 
-        public void ChangeObjectState(object entity, EntityState entityState) => context.ChangeState(entity, entityState);
+        public void ChangeObjectState(object entity, EntityState entityState)
+        {
+            this.context.ChangeState(entity, entityState);
+        }
     }
 }

@@ -11,32 +11,47 @@ namespace System.Data.Objects.DataClasses
         [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public static int SetValidValue(int value) => value;
+        public static int SetValidValue(int value)
+        {
+            return value;
+        }
 
-        public static DateTime SetValidValue(DateTime value) => value;
+        public static DateTime SetValidValue(DateTime value)
+        {
+            return value;
+        }
 
-        public static DateTime? SetValidValue(DateTime? value) => value;
+        public static DateTime? SetValidValue(DateTime? value)
+        {
+            return value;
+        }
 
         public static string SetValidValue(string value, bool isNullable)
         {
             if (value == null && !isNullable)
+            {
                 throw new ConstraintException("This property cannot be set to a null value.");
+            }
             return value;
         }
 
-        protected void ReportPropertyChanging(string property) { }
+        protected void ReportPropertyChanging(string property)
+        {
+        }
 
         protected void ReportPropertyChanged(string property)
         {
-            OnScalarChanged();
-            OnPropertyChanged(property);
+            this.OnScalarChanged();
+            this.OnPropertyChanged(property);
         }
 
         protected virtual void OnPropertyChanged(string property)
         {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(property));
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(property));
         }
 
-        internal virtual void OnScalarChanged() { }
+        internal virtual void OnScalarChanged()
+        {
+        }
     }
 }
