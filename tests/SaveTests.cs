@@ -73,6 +73,16 @@ public class SaveTests : ServerTier
     }
 
     [Fact]
+    public void ARowThatOthersReferToIsNotDeleted()
+    {
+        Seed();
+        Exception refused = Assert.ThrowsAny<Exception>(() => Submit(Delete(Impl.Student.CreateStudent(1, "Ann Lee")), Delete(Impl.Subject.CreateSubject(1, "Math"))));
+        Assert.Contains("'Enrollments' refer to it", refused.Message);
+        Assert.Single(Service().Students_All(null));
+        Assert.Single(Service().Subjects_All(null));
+    }
+
+    [Fact]
     public void ARequiredValueLeftEmptyIsRefusedAndTheTierGoesOnServing()
     {
         Seed();

@@ -129,14 +129,14 @@ namespace Microsoft.LightSwitch.Runtime.Shell
                     break;
                 case "delete":
                     Expect(words, 2, "delete <Collection>");
-                    this.Selected(words[1]).Details.Delete();
                     if (words[1].Contains('.'))
                     {
+                        this.Selected(words[1]).Details.Delete();
                         this.related.Remove(words[1]);
                     }
                     else
                     {
-                        ((IVisualCollection)this.Collection(words[1])).SelectedItem = this.Rows(words[1]).FirstOrDefault();
+                        ((IVisualCollection)this.Collection(words[1])).DeleteSelected();
                     }
                     break;
                 case "run":

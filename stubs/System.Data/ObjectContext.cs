@@ -90,6 +90,11 @@ namespace System.Data.Objects
                 }
             }
 
+            foreach (EntityObject e in this.tracked.Where(e => e.State == EntityState.Deleted).ToList())
+            {
+                this.RefuseDeleteOfReferenced(e);
+            }
+
             foreach (EntityObject e in this.tracked.Where(e => e.State == EntityState.Added && e.Key <= 0).ToList())
             {
                 int old = e.Key;
@@ -262,6 +267,24 @@ namespace System.Data.Objects
             }
             this.Track(e, set, EntityState.Unchanged);
             return e;
+        }
+
+        // As a database's foreign-key constraint does: a row that rows of another table refer to is not deleted.
+        private void RefuseDeleteOfReferenced(EntityObject deleted)
+        {
+            IEnumerable<PropertyInfo> sets = this.GetType().GetProperties()
+                .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(ObjectSet<>));
+            foreach (PropertyInfo set in sets)
+            {
+                Type type = set.PropertyType.GetGenericArguments()[0];
+                foreach (Tuple<PropertyInfo, Type> foreignKey in EntityMetadata.Of(type).ForeignKeys.Where(f => f.Item2.IsInstanceOfType(deleted)))
+                {
+                    if (this.Rows(set.Name, type, true).Any(r => (int)foreignKey.Item1.GetValue(r) == deleted.Key))
+                    {
+                        throw new UpdateException("Cannot delete row " + deleted.Key + " of table '" + deleted.SetName + "': rows of table '" + set.Name + "' refer to it.");
+                    }
+                }
+            }
         }
 
         // Foreign keys that held the temporary key of 'target' now hold its new key.
