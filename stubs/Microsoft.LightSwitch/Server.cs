@@ -415,8 +415,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             {
                 throw new UnauthorizedAccessException(change.Operation + " is not permitted on " + set.Name + ".");
             }
-            MethodInfo toEntity = typeof(EntityFactory).GetMethod("ToEntity", BindingFlags.Static | BindingFlags.NonPublic).MakeGenericMethod(set.EntityType);
-            return Tuple.Create(change, entry, (IEntityObject)toEntity.Invoke(null, new object[] { details, change.Entity }));
+            return Tuple.Create(change, entry, set.ToEntity(details, (IEntityImplementation)change.Entity));
         }
 
         /// <summary>Calls this domain service's Insert, Update or Delete method for the changed object's type.</summary>
