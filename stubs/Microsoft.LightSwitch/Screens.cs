@@ -19,8 +19,6 @@ namespace Microsoft.LightSwitch
     /// <summary>Something that can be run, such as a screen method's invocation.</summary>
     public interface IExecutable
     {
-        bool CanExecute { get; }
-
         void Execute();
     }
 }
@@ -607,11 +605,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             this.canInvoke = canInvoke;
             this.invoke = invoke;
-        }
-
-        public bool CanExecute
-        {
-            get { return this.canInvoke() == null; }
         }
 
         public void Execute()
