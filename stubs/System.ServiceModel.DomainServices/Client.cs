@@ -87,7 +87,7 @@ namespace System.ServiceModel.DomainServices.Client
         /// <summary>The values of the scalar data members, which are what crosses between the tiers.</summary>
         internal Dictionary<string, object> Values()
         {
-            return DataMembers.Of(this.GetType()).ToDictionary(p => p.Name, p => p.GetValue(this));
+            return DataMembers.ValuesOf(this);
         }
 
         internal Dictionary<string, object> OriginalValues()
@@ -101,14 +101,7 @@ namespace System.ServiceModel.DomainServices.Client
             this.applying = true;
             try
             {
-                foreach (PropertyInfo property in DataMembers.Of(this.GetType()))
-                {
-                    object value;
-                    if (values.TryGetValue(property.Name, out value))
-                    {
-                        property.SetValue(this, value);
-                    }
-                }
+                DataMembers.Apply(this, values);
             }
             finally
             {
@@ -161,6 +154,31 @@ namespace System.ServiceModel.DomainServices.Client
         {
             return type.GetProperties().Where(p => p.GetCustomAttribute<DataMemberAttribute>() != null && p.CanWrite
                 && (p.PropertyType.IsValueType || p.PropertyType == typeof(string)));
+        }
+
+        internal static Dictionary<string, object> ValuesOf(object entity)
+        {
+            return DataMembers.Of(entity.GetType()).ToDictionary(p => p.Name, p => p.GetValue(entity));
+        }
+
+        /// <summary>Sets an entity's values by member name; a value that the entity refuses names its member.</summary>
+        internal static void Apply(object entity, IDictionary<string, object> values)
+        {
+            foreach (PropertyInfo property in DataMembers.Of(entity.GetType()))
+            {
+                object value;
+                if (values.TryGetValue(property.Name, out value))
+                {
+                    try
+                    {
+                        property.SetValue(entity, value);
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        throw new InvalidOperationException(property.Name + ": " + e.InnerException.Message, e.InnerException);
+                    }
+                }
+            }
         }
     }
 
@@ -443,7 +461,7 @@ namespace System.ServiceModel.DomainServices.Client
             foreach (object serverEntity in found)
             {
                 Entity entity = (Entity)Activator.CreateInstance(resultType);
-                entity.Apply(ValuesOf(serverEntity));
+                entity.Apply(DataMembers.ValuesOf(serverEntity));
                 entities.Add(entity);
             }
             return entities;
@@ -456,7 +474,7 @@ namespace System.ServiceModel.DomainServices.Client
             service.Submit(new Server.ChangeSet(serverEntries));
             for (int i = 0; i < changeSet.Count; i++)
             {
-                changeSet[i].StoredValues = ValuesOf(serverEntries[i].Entity);
+                changeSet[i].StoredValues = DataMembers.ValuesOf(serverEntries[i].Entity);
                 changeSet[i].ValidationErrors = (serverEntries[i].ValidationErrors ?? new Server.ValidationResultInfo[0]).Select(v => v.Message).ToList();
             }
         }
@@ -468,39 +486,14 @@ namespace System.ServiceModel.DomainServices.Client
                 .Where(m => m.Name == change.Operation + change.Entity.GetType().Name && m.GetParameters().Length == 1)
                 .Select(m => m.GetParameters()[0].ParameterType).Single();
             object current = service.CreateEntity(serverType);
-            Apply(current, change.Entity.Values());
+            DataMembers.Apply(current, change.Entity.Values());
             object original = null;
             if (change.Operation == EntityOperationType.Update)
             {
                 original = service.CreateEntity(serverType);
-                Apply(original, change.Entity.OriginalValues());
+                DataMembers.Apply(original, change.Entity.OriginalValues());
             }
             return new Server.ChangeSetEntry(change.Id, current, original, (Server.DomainOperation)(int)change.Operation);
-        }
-
-        private static Dictionary<string, object> ValuesOf(object entity)
-        {
-            return DataMembers.Of(entity.GetType()).ToDictionary(p => p.Name, p => p.GetValue(entity));
-        }
-
-        /// <summary>Sets the server entity's values; one that the entity refuses names its member.</summary>
-        private static void Apply(object entity, IDictionary<string, object> values)
-        {
-            foreach (PropertyInfo property in DataMembers.Of(entity.GetType()))
-            {
-                object value;
-                if (values.TryGetValue(property.Name, out value))
-                {
-                    try
-                    {
-                        property.SetValue(entity, value);
-                    }
-                    catch (TargetInvocationException e)
-                    {
-                        throw new InvalidOperationException(property.Name + ": " + e.InnerException.Message, e.InnerException);
-                    }
-                }
-            }
         }
 
         private static object Invoke(object target, MethodInfo method, object[] arguments)
