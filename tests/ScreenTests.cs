@@ -84,6 +84,10 @@ public class ScreenTests : ServerTier
         Assert.Contains("Cannot start this Section because an Enrollment starts on " + new DateTime(2025, 1, 6).ToShortDateString(), refused.ValidationResults);
         Assert.Contains("Cannot start this Enrollent before " + new DateTime(2025, 2, 1).ToShortDateString(), refused.ValidationResults);
         Assert.Single(Open<C.CoursesListDetail>().Sections.First().Enrollments);
+
+        C.Enrollment pending = screen.Sections.AddNew().Enrollments.AddNew();
+        pending.Student = enrollment.Student;
+        Assert.Null(pending.EnrollmentDisplay);
     }
 
     [Fact]

@@ -27,10 +27,10 @@ namespace LightSwitchApplication
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private void EnrollmentDisplay_Compute(ref string result)
         {
-            // The summary is built only when both the student and the section are set. Otherwise
-            // result keeps the null it was given, so EnrollmentDisplay reads null for a
-            // half-filled record.
-            if (this.Student != null && this.Section != null && StartDate != null)
+            // The summary is built only when the student, the section and the section's teacher
+            // and course are set. Otherwise result keeps the null it was given, so
+            // EnrollmentDisplay reads null for a half-filled record.
+            if (this.Student != null && this.Section != null && this.Section.Teacher != null && this.Section.Course != null && StartDate != null)
             {
                 // The format gives name, teacher's user name, course, and start date in the
                 // current culture's short form. For example, a student "Ann Lee" with teacher
