@@ -160,9 +160,9 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __AttendanceFormEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<AttendanceForm, AttendanceForm.DetailsClass>.Entry(new System.Action<AttendanceForm, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService>>(__AttendanceForm_InvokeInitializeDataWorkspace), new System.Func<AttendanceForm, bool>(__AttendanceForm_InvokeSavingEvent), new System.Action<AttendanceForm>(__AttendanceForm_InvokeSavedEvent), new System.Func<AttendanceForm, bool>(__AttendanceForm_InvokeClosingEvent), new System.Action<AttendanceForm>(__AttendanceForm_InvokeCreated), new System.Action<AttendanceForm>(__AttendanceForm_InvokeActivated), new System.Func<AttendanceForm, System.Exception, bool>(__AttendanceForm_InvokeSaveErrorEvent));
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AttendanceForm, AttendanceForm.DetailsClass, string>.Entry a = DetailsClass.PropertySetProperties.UserName;
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<AttendanceForm, AttendanceForm.DetailsClass>.Entry c = DetailsClass.CommandSetProperties.Button;
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<AttendanceForm, AttendanceForm.DetailsClass>.Entry d = DetailsClass.MethodSetProperties.Button;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenLocalProperty<AttendanceForm, AttendanceForm.DetailsClass, string>.Entry initializePropertyEntry = DetailsClass.PropertySetProperties.UserName;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenCommand<AttendanceForm, AttendanceForm.DetailsClass>.Entry initializeCommandEntry = DetailsClass.CommandSetProperties.Button;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenMethod<AttendanceForm, AttendanceForm.DetailsClass>.Entry initializeMethodEntry = DetailsClass.MethodSetProperties.Button;
             }
             
             private static void __AttendanceForm_InvokeInitializeDataWorkspace(AttendanceForm s, System.Collections.Generic.List<Microsoft.LightSwitch.IDataService> saveChangesTo)

@@ -110,7 +110,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 LightSwitchApplication.SubjectsListDetail.DetailsClass.__SubjectsListDetailEntry = new Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<LightSwitchApplication.SubjectsListDetail, DetailsClass>.Entry(__SubjectsListDetail_InvokeInitializeDataWorkspace, __SubjectsListDetail_InvokeSavingEvent, __SubjectsListDetail_InvokeSavedEvent, __SubjectsListDetail_InvokeClosingEvent, __SubjectsListDetail_InvokeCreated, __SubjectsListDetail_InvokeActivated, __SubjectsListDetail_InvokeSaveErrorEvent);
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<SubjectsListDetail, LightSwitchApplication.SubjectsListDetail.DetailsClass, LightSwitchApplication.Subject>.Entry __dummy1 = LightSwitchApplication.SubjectsListDetail.DetailsClass.PropertySetProperties.Subjects;
+                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<SubjectsListDetail, LightSwitchApplication.SubjectsListDetail.DetailsClass, LightSwitchApplication.Subject>.Entry initializeEntry = LightSwitchApplication.SubjectsListDetail.DetailsClass.PropertySetProperties.Subjects;
             }
 
             public DetailsClass()

@@ -312,8 +312,8 @@ namespace LightSwitchApplication
             /// </summary>
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, LightSwitchApplication.Subject>.Entry e0 = ApplicationData.DetailsClass.MethodSetProperties.Subjects_Single;
-                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, ApplicationData.DetailsClass, LightSwitchApplication.Subject>.Entry e = ApplicationData.DetailsClass.PropertySetProperties.Subjects;
+                Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, ApplicationData.DetailsClass, LightSwitchApplication.Subject>.Entry initializeMethodEntry = ApplicationData.DetailsClass.MethodSetProperties.Subjects_Single;
+                Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, ApplicationData.DetailsClass, LightSwitchApplication.Subject>.Entry initializePropertyEntry = ApplicationData.DetailsClass.PropertySetProperties.Subjects;
             }
 
             /// <summary>

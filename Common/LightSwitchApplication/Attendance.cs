@@ -212,8 +212,7 @@ namespace LightSwitchApplication
                     __Attendance_Created, 
                     __Attendance_AllowSaveWithErrors);
 
-                // Define metadata for properties
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Attendance, Attendance.DetailsClass, int>.Entry __IdEntry = PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Attendance, Attendance.DetailsClass, int>.Entry initializeEntry = PropertySetProperties.Id;
             }
             /// <summary>
             /// Creates an instance of the entity class.
@@ -281,7 +280,7 @@ namespace LightSwitchApplication
                 }
             }
 
-            #region BusinessComponentsBase PropertySet
+            #region PropertySet
 
             /// <summary>
             /// The generated property set for the Attendance entity.
@@ -500,14 +499,14 @@ namespace LightSwitchApplication
                     return d.GetImplementationValue<LightSwitchApplication.Enrollment, LightSwitchApplication.Enrollment.DetailsClass>(
                         Enrollment, 
                         ref d._Enrollment, 
-                        pd => pd.Enrollment);
+                        i => i.Enrollment);
                 }
                 private static void _Enrollment_SetImplementationValue(Attendance.DetailsClass d, LightSwitchApplication.Enrollment value)
                 {
                     d.SetImplementationValue<LightSwitchApplication.Enrollment, LightSwitchApplication.Enrollment.DetailsClass>(
                         Enrollment, 
                         ref d._Enrollment, 
-                        (pd, ev) => pd.Enrollment = ev,
+                        (i, ev) => i.Enrollment = ev,
                         value);
                 }
                 private static void _Enrollment_Refresh(Attendance.DetailsClass d)
@@ -515,7 +514,7 @@ namespace LightSwitchApplication
                     d.RefreshNavigationProperty<LightSwitchApplication.Enrollment>(
                         Enrollment, 
                         ref d._Enrollment,
-                        pd => pd.Enrollment);
+                        i => i.Enrollment);
                 }
                 private static void _Enrollment_OnValueChanged(LightSwitchApplication.Attendance e)
                 {

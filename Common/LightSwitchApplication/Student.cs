@@ -118,7 +118,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 // ensure eager static initializers in all base types have been executed
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Student, LightSwitchApplication.Student.DetailsClass, int>.Entry p = LightSwitchApplication.Student.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Student, LightSwitchApplication.Student.DetailsClass, int>.Entry initializeEntry = LightSwitchApplication.Student.DetailsClass.PropertySetProperties.Id;
             }
             
             #region Constructors
