@@ -102,21 +102,18 @@ namespace LightSwitchApplication
         
         private void UpdateAttendanceList()
         {
-            int uniqueId = -1;
             if ((this.Sections.SelectedItem != null))
             {
-                uniqueId = this.Sections.SelectedItem.Id;
                 foreach (Attendance current in this.DataWorkspace.ApplicationData.Details.GetChanges().AddedEntities.OfType<Attendance>())
                 {
                     current.Details.DiscardChanges();
                 }
-                IEnumerable<Enrollment> query = this.Sections.SelectedItem.Enrollments.Where((Enrollments) => (Enrollments.Attendances.FirstOrDefault((x) => (x.AttendanceDate == this.AttendanceFormDate)) == null));
-                int[] localSelection = query.Select((x) => x.Id).ToArray();
+                IEnumerable<Enrollment> query = this.Sections.SelectedItem.Enrollments.Where((enrollment) => (enrollment.Attendances.FirstOrDefault((x) => (x.AttendanceDate == this.AttendanceFormDate)) == null));
+                int[] enrollmentIds = query.Select((x) => x.Id).ToArray();
                 int attendanceId = -1;
-                int[] enrollmentToProcess = localSelection;
-                for (int index = 0; (index < enrollmentToProcess.Length); index = (index + 1))
+                for (int index = 0; (index < enrollmentIds.Length); index = (index + 1))
                 {
-                    int currentItemId = enrollmentToProcess[index];
+                    int currentItemId = enrollmentIds[index];
                     Enrollment currentItem = this.DataWorkspace.ApplicationData.Enrollments_Single(currentItemId);
                     if ((currentItem.Attendances.FirstOrDefault((x) => (x.AttendanceDate == this.AttendanceFormDate)) == null))
                     {
@@ -135,7 +132,7 @@ namespace LightSwitchApplication
             Microsoft.LightSwitch.Security.IUser currentUser = this.Application.User;
             if ((currentUser != null))
             {
-                this.UserName = ((System.Security.Principal.IIdentity)(currentUser)).Name;
+                this.UserName = currentUser.Name;
             }
         }
         
@@ -430,7 +427,7 @@ namespace LightSwitchApplication
                 
                 private static void _Button_InvokeMethod(AttendanceForm.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    ((AttendanceForm.DetailsClass)(d)).Screen.Button_Execute();
+                    d.Screen.Button_Execute();
                 }
                 
                 /// <summary>

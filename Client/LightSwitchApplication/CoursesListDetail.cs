@@ -279,13 +279,3 @@ namespace LightSwitchApplication
         }
     }
 }
-
-namespace LightSwitchApplication
-{
-    using System;
-    using System.Collections.Generic;
-    using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Framework.Client;
-    
-    
-}

@@ -121,7 +121,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((LightSwitchApplication.SubjectsListDetail.DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
 
@@ -129,7 +129,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((LightSwitchApplication.SubjectsListDetail.DetailsClass.CommandSet)(base.Commands));
+                    return base.Commands;
                 }
             }
 
@@ -137,7 +137,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((LightSwitchApplication.SubjectsListDetail.DetailsClass.MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
 
