@@ -20,7 +20,7 @@ namespace LightSwitchApplication
         }
         
         /// <summary>
-        /// This method is private, yet EnrollmentDisplay_ComputeValue in the nested
+        /// This method is private, yet _EnrollmentDisplay_ComputeValue in the nested
         /// PropertySetProperties class calls it. Nested types can reach private members, so
         /// renaming it or changing its signature breaks that caller.
         /// </summary>
@@ -60,7 +60,7 @@ namespace LightSwitchApplication
                 // This walks from this entity's details to its entity set, then to the data
                 // service, then to the owning DataWorkspace. It depends on the entity being
                 // attached to an entity set.
-                return ((global::LightSwitchApplication.DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<Enrollment>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Enrollment>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Enrollment, Enrollment.DetailsClass>)this.Details).EntitySet)).Details.DataService.Details.DataWorkspace));
+                return ((global::LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
 
@@ -572,9 +572,7 @@ namespace LightSwitchApplication
                 private static void _Attendances_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Enrollment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Enrollment, global::LightSwitchApplication.Enrollment.DetailsClass, global::LightSwitchApplication.Attendance>.Data> callback, global::LightSwitchApplication.Enrollment.DetailsClass details, object __stub) { callback(details, ref details._Attendances, __stub); }
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Attendance> _Attendances_GetReferencedEntities(global::LightSwitchApplication.Enrollment.DetailsClass d)
                 {
-                    // The cast to the EntityDetails base selects its GetReferencedEntities for the
-                    // Attendance children held in _Attendances.
-                    return ((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Enrollment, global::LightSwitchApplication.Enrollment.DetailsClass>)d).GetReferencedEntities<global::LightSwitchApplication.Attendance, global::LightSwitchApplication.Attendance.DetailsClass>(global::LightSwitchApplication.Enrollment.DetailsClass.PropertySetProperties.Attendances, ref d._Attendances);
+                    return d.GetReferencedEntities<global::LightSwitchApplication.Attendance, global::LightSwitchApplication.Attendance.DetailsClass>(global::LightSwitchApplication.Enrollment.DetailsClass.PropertySetProperties.Attendances, ref d._Attendances);
                 }
                 private static global::System.Collections.IEnumerable _Attendances_GetEntityCollection(global::LightSwitchApplication.Enrollment.DetailsClass d)
                 {

@@ -45,7 +45,7 @@ namespace LightSwitchApplication
             {
                 // Reaches the workspace through the entity set's data service. This depends on the
                 // entity having been created with an entity set.
-                return ((global::LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Section, Section.DetailsClass>)this.Details).EntitySet.Details.DataService.Details.DataWorkspace));
+                return ((global::LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         

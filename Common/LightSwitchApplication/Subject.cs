@@ -375,10 +375,9 @@ namespace LightSwitchApplication
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Course> _Courses_GetReferencedEntities(LightSwitchApplication.Subject.DetailsClass d)
                 {
-                    // The cast reaches the base details type's GetReferencedEntities, which
-                    // resolves the related courses through the Courses entry and this instance's
+                    // Resolves the related courses through the Courses entry and this instance's
                     // collection data.
-                    return ((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Subject, LightSwitchApplication.Subject.DetailsClass>)(d)).GetReferencedEntities<LightSwitchApplication.Course, LightSwitchApplication.Course.DetailsClass>(LightSwitchApplication.Subject.DetailsClass.PropertySetProperties.Courses, ref d._Courses);
+                    return d.GetReferencedEntities<LightSwitchApplication.Course, LightSwitchApplication.Course.DetailsClass>(LightSwitchApplication.Subject.DetailsClass.PropertySetProperties.Courses, ref d._Courses);
                 }
                 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -42,7 +42,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Teacher, Teacher.DetailsClass>)(this.Details)).EntitySet.Details.DataService.Details.DataWorkspace);
+                return (LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace);
             }
         }
         
@@ -144,7 +144,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Teacher, Teacher.DetailsClass, System.Int32>)(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSet<Teacher, Teacher.DetailsClass>)(this)).GetItem(Teacher.DetailsClass.PropertySetProperties.Id));
+                        return (Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Teacher, Teacher.DetailsClass, System.Int32>)(this.GetItem(Teacher.DetailsClass.PropertySetProperties.Id));
                     }
                 }
                 
@@ -152,7 +152,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Teacher, Teacher.DetailsClass, System.String>)(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSet<Teacher, Teacher.DetailsClass>)(this)).GetItem(Teacher.DetailsClass.PropertySetProperties.UserName));
+                        return (Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Teacher, Teacher.DetailsClass, System.String>)(this.GetItem(Teacher.DetailsClass.PropertySetProperties.UserName));
                     }
                 }
                 
@@ -160,7 +160,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Teacher, Teacher.DetailsClass, Section>)(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSet<Teacher, Teacher.DetailsClass>)(this)).GetItem(Teacher.DetailsClass.PropertySetProperties.Sections));
+                        return (Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Teacher, Teacher.DetailsClass, Section>)(this.GetItem(Teacher.DetailsClass.PropertySetProperties.Sections));
                     }
                 }
             }
@@ -241,7 +241,7 @@ namespace LightSwitchApplication
                 
                 private static global::System.Collections.Generic.IEnumerable<LightSwitchApplication.Section> _Sections_GetReferencedEntities(LightSwitchApplication.Teacher.DetailsClass d)
                 {
-                    return ((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Teacher, Teacher.DetailsClass>)(d)).GetReferencedEntities<LightSwitchApplication.Section, Section.DetailsClass>(LightSwitchApplication.Teacher.DetailsClass.PropertySetProperties.Sections, ref d._Sections);
+                    return d.GetReferencedEntities<LightSwitchApplication.Section, Section.DetailsClass>(LightSwitchApplication.Teacher.DetailsClass.PropertySetProperties.Sections, ref d._Sections);
                 }
                 
                 private static global::System.Collections.IEnumerable _Sections_GetEntityCollection(LightSwitchApplication.Teacher.DetailsClass d)
