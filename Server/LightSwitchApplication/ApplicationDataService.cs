@@ -50,15 +50,15 @@ namespace LightSwitchApplication
 
             if (entity.StopDate != null && entity.Attendances.Count() > 0)         
             {
-                var varAttendances = from Attendancs in entity.Attendances
-                                     where Attendancs.AttendanceDate > entity.StopDate
-                                     orderby Attendancs.AttendanceDate descending
-                                     select Attendancs;
+                var laterAttendances = from attendance in entity.Attendances
+                                       where attendance.AttendanceDate > entity.StopDate
+                                       orderby attendance.AttendanceDate descending
+                                       select attendance;
 
-                if (varAttendances != null)
+                if (laterAttendances != null)
                 {
-                    if (varAttendances.Count() != 0)
-                        results.AddEntityError(String.Format("Cannot stop this Enrollent before {0}", varAttendances.FirstOrDefault().AttendanceDate.ToShortDateString()));
+                    if (laterAttendances.Count() != 0)
+                        results.AddEntityError(String.Format("Cannot stop this Enrollent before {0}", laterAttendances.FirstOrDefault().AttendanceDate.ToShortDateString()));
                 }
 
             }
@@ -67,21 +67,21 @@ namespace LightSwitchApplication
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         private void Sections_Validate(Section entity, global::Microsoft.LightSwitch.EntitySetValidationResultsBuilder results)
         {
-            foreach (Enrollment Enrolment in entity.Enrollments)
+            foreach (Enrollment enrollment in entity.Enrollments)
             {
-                if (entity.StartDate > Enrolment.StartDate)
+                if (entity.StartDate > enrollment.StartDate)
                 {
-                    results.AddEntityError(String.Format("Cannot start this Section because an Enrollment starts on {0}", Enrolment.StartDate.ToShortDateString()));
+                    results.AddEntityError(String.Format("Cannot start this Section because an Enrollment starts on {0}", enrollment.StartDate.ToShortDateString()));
                 }
             }
 
             if (entity.StopDate != null)
             {
-                foreach (Enrollment Enrolment in entity.Enrollments)
+                foreach (Enrollment enrollment in entity.Enrollments)
                 {
-                    if (Enrolment.StopDate != null && entity.StopDate < Enrolment.StopDate)
+                    if (enrollment.StopDate != null && entity.StopDate < enrollment.StopDate)
                     {
-                        results.AddEntityError(String.Format("Cannot stop this Section because an Enrollment ends on {0}", Enrolment.StopDate.Value.ToShortDateString()));
+                        results.AddEntityError(String.Format("Cannot stop this Section because an Enrollment ends on {0}", enrollment.StopDate.Value.ToShortDateString()));
                     }
                 }
             }
