@@ -19,7 +19,7 @@ namespace System.Data.Objects
         private readonly List<EntityObject> tracked = new List<EntityObject>();
         private readonly Dictionary<Tuple<string, int>, EntityObject> identity = new Dictionary<Tuple<string, int>, EntityObject>();
         private string path;
-        private Dictionary<string, JsonElement> file;                    // sets as read, not yet used
+        private Dictionary<string, JsonElement> unloadedSets;            // sets as read, not yet used
         private Dictionary<string, SortedDictionary<int, Row>> tables;   // sets in use, by key
 
         public ObjectContext(string connectionString, string defaultContainerName)
@@ -314,7 +314,7 @@ namespace System.Data.Objects
                 table = new SortedDictionary<int, Row>();
                 this.tables[set] = table;
                 JsonElement rows;
-                if (this.file.Remove(set, out rows))
+                if (this.unloadedSets.Remove(set, out rows))
                 {
                     foreach (JsonElement row in rows.EnumerateArray())
                     {
@@ -333,14 +333,14 @@ namespace System.Data.Objects
             }
             this.path = DataFile(this.connectionString);
             this.tables = new Dictionary<string, SortedDictionary<int, Row>>();
-            this.file = File.Exists(this.path)
+            this.unloadedSets = File.Exists(this.path)
                 ? JsonDocument.Parse(File.ReadAllText(this.path)).RootElement.Clone().EnumerateObject().ToDictionary(p => p.Name, p => p.Value)
                 : new Dictionary<string, JsonElement>();
         }
 
         private void Write(Dictionary<string, SortedDictionary<int, Row>> saved)
         {
-            Dictionary<string, object> document = this.file.ToDictionary(f => f.Key, f => (object)f.Value);
+            Dictionary<string, object> document = this.unloadedSets.ToDictionary(f => f.Key, f => (object)f.Value);
             foreach (KeyValuePair<string, SortedDictionary<int, Row>> table in saved)
             {
                 document[table.Key] = table.Value.Values;

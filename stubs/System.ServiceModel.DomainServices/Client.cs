@@ -493,7 +493,7 @@ namespace System.ServiceModel.DomainServices.Client
                 original = service.CreateEntity(serverType);
                 DataMembers.Apply(original, change.Entity.OriginalValues());
             }
-            return new Server.ChangeSetEntry(change.Id, current, original, (Server.DomainOperation)(int)change.Operation);
+            return new Server.ChangeSetEntry(change.Id, current, original, (Server.DomainOperation)change.Operation);
         }
 
         private static object Invoke(object target, MethodInfo method, object[] arguments)

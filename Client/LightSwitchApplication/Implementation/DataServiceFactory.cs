@@ -21,7 +21,7 @@ namespace LightSwitchApplication.Implementation {
         }
         
         /// <summary>
-        /// Attaches the client implementation (the domain context above) to an existing data
+        /// Attaches the client implementation (the domain context in ApplicationData.cs) to an existing data
         /// service instance. The cast to IDataService relies on the type check just above.
         /// </summary>
         protected override global::Microsoft.LightSwitch.Internal.IDataServiceImplementation CreateDataServiceImplementation<TDataService>(TDataService dataService) {
