@@ -296,17 +296,17 @@ namespace LightSwitchApplication
 
                 private static LightSwitchApplication.Subject _Subject_GetImplementationValue(LightSwitchApplication.Course.DetailsClass _d)
                 {
-                    return _d.GetImplementationValue<LightSwitchApplication.Subject, LightSwitchApplication.Subject.DetailsClass>(LightSwitchApplication.Course.DetailsClass.PropertySetProperties.Subject, ref _d._Subject, ____i_ => ____i_.Subject);
+                    return _d.GetImplementationValue<LightSwitchApplication.Subject, LightSwitchApplication.Subject.DetailsClass>(LightSwitchApplication.Course.DetailsClass.PropertySetProperties.Subject, ref _d._Subject, i => i.Subject);
                 }
 
                 private static void _Subject_SetImplementationValue(LightSwitchApplication.Course.DetailsClass _d, LightSwitchApplication.Subject _v)
                 {
-                    _d.SetImplementationValue<LightSwitchApplication.Subject, LightSwitchApplication.Subject.DetailsClass>(LightSwitchApplication.Course.DetailsClass.PropertySetProperties.Subject, ref _d._Subject, (____i_, ____ev_) => ____i_.Subject = ____ev_, _v);
+                    _d.SetImplementationValue<LightSwitchApplication.Subject, LightSwitchApplication.Subject.DetailsClass>(LightSwitchApplication.Course.DetailsClass.PropertySetProperties.Subject, ref _d._Subject, (i, ev) => i.Subject = ev, _v);
                 }
 
                 private static void _Subject_Refresh(LightSwitchApplication.Course.DetailsClass _d)
                 {
-                    _d.RefreshNavigationProperty<LightSwitchApplication.Subject>(LightSwitchApplication.Course.DetailsClass.PropertySetProperties.Subject, ref _d._Subject, ____i_ => ____i_.Subject);
+                    _d.RefreshNavigationProperty<LightSwitchApplication.Subject>(LightSwitchApplication.Course.DetailsClass.PropertySetProperties.Subject, ref _d._Subject, i => i.Subject);
                 }
 
                 private static void _Subject_OnValueChanged(LightSwitchApplication.Course _e)
